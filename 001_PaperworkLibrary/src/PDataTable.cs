@@ -1,7 +1,28 @@
+using System.Collections.Generic;
 using System.Data;
 
 namespace Paperwork.Library
 {
+    /// <summary>
+    /// A table of PDataColumn columns and PDataRow rows; each row keeps its values in an
+    /// ElementType object.
+    /// </summary>
+    public class PDataTable
+    {
+        public List<PDataColumn> Columns { get; } = new List<PDataColumn>();
+
+        public List<PDataRow> Rows { get; } = new List<PDataRow>();
+
+        public System.Type ElementType
+        {
+            get { return typeof(PDataRowObject); }
+        }
+    }
+
+    public class PDataRowObject : DynamicObject
+    {
+    }
+
     /// <summary>
     /// DataType starts as object, so it is not null unless a caller sets it so. TypeSignature
     /// hashes it and would throw on null.

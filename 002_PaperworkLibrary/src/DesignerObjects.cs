@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using Paperwork.Library.Client;
 using Paperwork.Types;
 using Paperwork.Localization.Resources;
 using System.Collections.Generic;
@@ -332,9 +334,9 @@ namespace Paperwork.Library
 				case INDEXDatatypes.DATE: return "datetime";
 				case INDEXDatatypes.DATETIME: return "datetime";
 				case INDEXDatatypes.TIME: return "datetime";
-				case INDEXDatatypes.INEGER: return "number";
+				case INDEXDatatypes.INTEGER: return "number";
 
-				case INDEXDatatypes.MONEY: return "number";
+				case INDEXDatatypes.DOUBLE: return "number";
 				default:
 					return "string";
 
@@ -1008,10 +1010,10 @@ namespace Paperwork.Library
 
 		/// <summary>
 		/// Returns null when fObject is null. Otherwise the workflow has an empty id and no
-		/// content, starts in aState (Suspended by default), and its form data is built by
+		/// content, starts in aState (Suspending by default), and its form data is built by
 		/// CreateObject.
 		/// </summary>
-		public a_Workflow CreateFlow(ITypes fObject, ITypes aSourceObject, int aPriority, WORKFLOWState aState = WORKFLOWState.Suspended)
+		public a_Workflow CreateFlow(ITypes fObject, ITypes aSourceObject, int aPriority, WORKFLOWState aState = WORKFLOWState.Suspending)
 		{
 			
 			if (fObject != null)

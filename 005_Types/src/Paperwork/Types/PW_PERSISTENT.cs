@@ -7,6 +7,8 @@ namespace Paperwork.Types
     using System.Linq;
     using System.Reflection;
     using Paperwork.Library;
+    using Paperwork.Library.Client;
+    using Paperwork.Utils.Cryptor;
 
     public class PW_PERSISTENT : INotifyPropertyChanged, ITypes
     {

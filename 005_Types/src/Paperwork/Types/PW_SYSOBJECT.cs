@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using Paperwork.Types.Common;
 using Paperwork.Library.Client;
 
 namespace Paperwork.Types

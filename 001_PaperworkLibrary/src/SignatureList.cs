@@ -1,0 +1,9 @@
+namespace Paperwork.Library
+{
+    /// <summary>
+    /// A signature of a document.
+    /// </summary>
+    public class SignatureList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Paperwork.Library
+{
+    /// <summary>
+    /// A server method definition.
+    /// </summary>
+    public class a_Method
+    {
+    }
+}

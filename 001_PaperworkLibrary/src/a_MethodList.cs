@@ -1,0 +1,9 @@
+namespace Paperwork.Library
+{
+    /// <summary>
+    /// A page of server method definitions.
+    /// </summary>
+    public class a_MethodList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Paperwork.Library
+{
+    /// <summary>
+    /// A storage definition of the server.
+    /// </summary>
+    public class a_Storage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Paperwork.Library
+{
+    /// <summary>
+    /// One page thumbnail of a document.
+    /// </summary>
+    public class a_Thumbnail
+    {
+    }
+}
