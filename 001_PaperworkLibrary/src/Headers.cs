@@ -209,15 +209,11 @@ namespace Paperwork.Library
         [Description("Axapta Modülü")]
         [Localization("LB_ACTIVITY_KIND_AXAPTAMODULE")]
         AxaptaModule = 33,
-        /// <summary>
-        /// The RobustaModule member carries the Dalsavel description and key, and DalsavelModule
-        /// carries the Robusta ones, so lookups by attribute return the crossed text.
-        /// </summary>
-        [Description("Dalsavel Modülü")]
-        [Localization("LB_ACTIVITY_KIND_KONZEKMODULE")]
-        RobustaModule = 34,
         [Description("Robusta Modülü")]
         [Localization("LB_ACTIVITY_KIND_ROBUSTAMODULE")]
+        RobustaModule = 34,
+        [Description("Dalsavel Modülü")]
+        [Localization("LB_ACTIVITY_KIND_KONZEKMODULE")]
         DalsavelModule = 35,
         /// <summary>
         /// TimerStart and TimerEnd share the same localization key, so both show the same localized

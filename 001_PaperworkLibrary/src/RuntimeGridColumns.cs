@@ -42,7 +42,7 @@ namespace Paperwork.Library
             {
                 if (_Name == value) return;
                 _Name = value;
-                OnPropertyChanged("Name");
+                OnPropertyChanged("ColumnName");
             }
         }
 
