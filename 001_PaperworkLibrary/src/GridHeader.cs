@@ -46,7 +46,7 @@ namespace Paperwork.Library
             {
                 if (y == null)
                 {
-                    return 0;
+                    return 1;
                 }
                 else
                     return (x.Index).CompareTo(y.Index);

@@ -49,7 +49,7 @@ namespace Paperwork.Library
                 // Removes every remaining tag.
                 result = Replace(result, @"<[^>]*>", string.Empty);
 
-                result = Replace(result, @" ", " ");
+                result = Replace(result, @"&nbsp;", " ");
                 result = Replace(result, @"&bull;", " * ");
                 result = Replace(result, @"&lsaquo;", "<");
                 result = Replace(result, @"&rsaquo;", ">");
@@ -60,9 +60,9 @@ namespace Paperwork.Library
                 result = Replace(result, @"&copy;", "(c)");
                 result = Replace(result, @"&reg;", "(r)");
                 result = Replace(result, @"nbsp;", "");
-                result = Replace(result, @"&&Ccedil;", "Ç");
-                result = Replace(result, @"&Ouml;;", "Ö");
-                result = Replace(result, @"&Uuml;", "Ü");
+                result = Replace(result, @"(?-i)&Ccedil;", "Ç");
+                result = Replace(result, @"(?-i)&Ouml;", "Ö");
+                result = Replace(result, @"(?-i)&Uuml;", "Ü");
                 result = Replace(result, @"&ccedil;", "ç");
                 result = Replace(result, @"&ouml;", "ö");
                 result = Replace(result, @"&uuml;", "ü");

@@ -100,7 +100,8 @@ namespace Paperwork.Library
                     int j = kvkkFormat.Length - (i + 1);
                     if (!((i >= 0) && (j > -1)))
                         return "*";
-                    j = Math.Min(str.Length, j);
+                    i = Math.Min(str.Length, i);
+                    j = Math.Min(str.Length - i, j);
                     return str.Substring(0, i) + "*" + str.Substring(str.Length - j, j);
                 }
             }

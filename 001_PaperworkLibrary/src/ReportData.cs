@@ -49,12 +49,10 @@ namespace Paperwork.Library
 					return numericLiteral(opx.Value);
 
 				case INDEXDatatypes.DATE:
-					var cDate = System.DateTime.ParseExact(opx.Value, Definitions.DATEFORMAT, null);
-					return isSystemDate ? opx.Value : "'" + cDate.ToString("yyyyMMdd") + "'";
+					return isSystemDate ? opx.Value : "'" + System.DateTime.ParseExact(opx.Value, Definitions.DATEFORMAT, null).ToString("yyyyMMdd") + "'";
 
 				case INDEXDatatypes.DATETIME:
-					var cDateTime = System.DateTime.ParseExact(opx.Value, Definitions.DATETIMEFORMAT, null);
-					return isSystemDate ? opx.Value : "'" + cDateTime.ToString("yyyyMMdd HH:mm:ss") + "'";
+					return isSystemDate ? opx.Value : "'" + System.DateTime.ParseExact(opx.Value, Definitions.DATETIMEFORMAT, null).ToString("yyyyMMdd HH:mm:ss") + "'";
 
 
 				case INDEXDatatypes.TIME:

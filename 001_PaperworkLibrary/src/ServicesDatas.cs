@@ -139,8 +139,8 @@ namespace Paperwork.Library
         }
 
         /// <summary>
-        /// Maps a type name to the C# cast keyword used in generated code. Unlike CSharpTypes, long
-        /// maps to int here, and "int32"/"int64" are unknown and return "null".
+        /// Maps a type name to the C# cast keyword used in generated code. Unlike CSharpTypes,
+        /// "int32"/"int64" are unknown and return "null".
         /// </summary>
         public static string getType(string tp)
         {
@@ -155,9 +155,10 @@ namespace Paperwork.Library
                     return "double";
                 case "int":
                 case "integer":
-                case "long":
                 case "short":
                     return "int";
+                case "long":
+                    return "long";
                 case "date":
                 case "datetime":
                     return "DateTime";

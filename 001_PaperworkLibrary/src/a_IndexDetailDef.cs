@@ -110,7 +110,7 @@ namespace Paperwork.Library
 
             foreach (LookupItem t in AvailableACLs)
             {
-                // Copies the five listed members into a new LookupItem rather than sharing the
+                // Copies the six listed members into a new LookupItem rather than sharing the
                 // instance.
                 tmp.AvailableACLs.Add(new LookupItem()
                 {
@@ -118,7 +118,8 @@ namespace Paperwork.Library
                     Name = t.Name,
                     ObjectId = t.ObjectId,
                     Title = t.Title,
-                    Tag = t.Tag
+                    Tag = t.Tag,
+                    Description = t.Description
                 });
             }
 
@@ -395,10 +396,9 @@ namespace Paperwork.Library
 
                     case "INTEGER":
                     case "DOUBLE":
-                        // Unboxes as double?. A boxed int is not a double, so an int fails the
-                        // cast and ends up as null. A double 2.5 becomes "2.5" in the invariant
-                        // culture.
-                        return (((double?)value)?.ToString(CultureInfo.InvariantCulture));
+                        // A boxed int is widened to double; other types fail the double? cast and
+                        // end up as null. A double 2.5 becomes "2.5" in the invariant culture.
+                        return ((value is int n ? n : (double?)value)?.ToString(CultureInfo.InvariantCulture));
 
                     case "DATETIME":
                         // Uses the current calendar with DATE_FORMAT.

@@ -91,11 +91,11 @@ namespace Paperwork.Library
             this.BasicPerm = 0;
             foreach (ACLRights Item in right)
             {
-                // Each right sets bit (int)Item, so rights 0 and 2 give 1 + 4 = 5. The same right
+                // Each right sets bit (int)Item - 1, so RELATE and READ give 1 + 2 = 3. The same right
                 // listed twice adds its value twice and carries into the next bit, so rights are
                 // expected to be distinct. The shift comes from Math.Pow through a double, which
                 // is exact for these small powers of two.
-                BasicPerm += (int)System.Math.Pow(2, (int)Item);
+                BasicPerm += (int)System.Math.Pow(2, (int)Item - 1);
             }
         }
     }

@@ -24,14 +24,13 @@ namespace Paperwork.Library.IO
         }
 
         /// <summary>
-        /// Rewinds the memory stream first so the whole content is written. The path is lower-cased
-        /// before opening, which changes the name on case-sensitive file systems. FileMode.Create
+        /// Rewinds the memory stream first so the whole content is written. FileMode.Create
         /// overwrites an existing file.
         /// </summary>
         public static bool SaveFile(String aFileName, MemoryStream ms)
         {
             ms.Position = 0;
-            using (FileStream fs = new FileStream(aFileName.ToLowerInvariant(), FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(aFileName, FileMode.Create, FileAccess.Write))
             {
                 CopyStream(ms, fs);
                 fs.Flush();
