@@ -251,17 +251,12 @@ namespace Paperwork.Library
                     double DayOffSTime = dayOff.STime.TotalMinutes;
 
                     // A blackout that begins before the AM end pushes the AM start to the blackout
-                    // end. A blackout ending before the AM end pulls the AM end back to it. The PM
-                    // start is pushed only when the blackout overlaps the PM shift.
+                    // end. The PM start is pushed only when the blackout overlaps the PM shift.
                     if (DayOffSTime < (EDDay))
                         STDay = Math.Max(STDay, DayOffETime);
-                    if (DayOffETime < (EDDay))
-                        EDDay = Math.Min(EDDay, DayOffETime);
 
                     if (DayOffSTime < (EDPM) && DayOffETime > (STPM))
                         STPM = Math.Max(STPM, DayOffETime);
-                    if (DayOffETime > (STPM))
-                        EDPM = Math.Max(EDPM, DayOffETime);
 
                 }
 
@@ -400,13 +395,9 @@ namespace Paperwork.Library
 
                     if (DayOffSTime < (EDDay))
                         STDay = Math.Max(STDay, DayOffETime);
-                    if (DayOffETime < (EDDay))
-                        EDDay = Math.Min(EDDay, DayOffETime);
 
                     if (DayOffSTime < (EDPM) && DayOffETime > (STPM))
                         STPM = Math.Max(STPM, DayOffETime);
-                    if (DayOffETime > (STPM))
-                        EDPM = Math.Max(EDPM, DayOffETime);
 
                 }
 
@@ -564,7 +555,7 @@ namespace Paperwork.Library
                 double NDPM = DayPMEndTime.TotalMinutes;
 
                 // Same narrowing as in UpdateCurrentDate: the blackout end moves shift starts
-                // later, and an early blackout end pulls the AM end back.
+                // later.
                 if (dayOff != null)
                 {
                     double DayOffETime = dayOff.ETime.TotalMinutes;
@@ -572,13 +563,9 @@ namespace Paperwork.Library
 
                     if (DayOffSTime < (NDDay))
                         EDDay = Math.Max(EDDay, DayOffETime);
-                    if (DayOffETime < (NDDay))
-                        NDDay = Math.Min(NDDay, DayOffETime);
 
                     if (DayOffSTime < (NDPM) && DayOffETime > (EDPM))
                         EDPM = Math.Max(EDPM, DayOffETime);
-                    if (DayOffETime > (EDPM))
-                        NDPM = Math.Max(NDPM, DayOffETime);
                 }
 
                 double currTime = cDate.TimeOfDay.TotalMinutes;
@@ -861,13 +848,9 @@ namespace Paperwork.Library
 
                     if (DayOffSTime < (NDDay))
                         EDDay = Math.Max(EDDay, DayOffETime);
-                    if (DayOffETime < (NDDay))
-                        NDDay = Math.Min(NDDay, DayOffETime);
 
                     if (DayOffSTime < (NDPM) && DayOffETime > (EDPM))
                         EDPM = Math.Max(EDPM, DayOffETime);
-                    if (DayOffETime > (EDPM))
-                        NDPM = Math.Max(NDPM, DayOffETime);
                 }
 
                 double currTime = cDate.TimeOfDay.TotalMinutes;
@@ -1015,7 +998,8 @@ namespace Paperwork.Library
         }
         /// <summary>
         /// The seconds version of WorkingMinutes. aMinute holds seconds here. It has no
-        /// ignoreLaunch option and no end clamping to the shift bounds.
+        /// ignoreLaunch option and no end clamping to the shift bounds. The PM count starts at the
+        /// PM start, so the lunch gap is never counted.
         /// </summary>
         public double WorkingSeconds(DateTime StartDate, DateTime EndDate)
         {
@@ -1067,14 +1051,10 @@ namespace Paperwork.Library
 
                     if (DayOffSTime < NDDay)
                         EDDay = Math.Max(EDDay, DayOffETime);
-                    if (DayOffETime < NDDay)
-                        NDDay = Math.Min(NDDay, DayOffETime);
 
                     if (DayOffSTime < NDPM && DayOffETime > EDPM)
                         EDPM = Math.Max(EDPM, DayOffETime);
 
-                    if (DayOffETime > EDPM)
-                        NDPM = Math.Max(NDPM, DayOffETime);
                 }
 
                 double currTime = cDate.TimeOfDay.TotalSeconds;
@@ -1103,9 +1083,10 @@ namespace Paperwork.Library
                         }
                         if (IsMondayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1126,9 +1107,10 @@ namespace Paperwork.Library
                         }
                         if (IsTuesdayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1148,9 +1130,10 @@ namespace Paperwork.Library
                         }
                         if (IsWednesdayPM && currTime < (NDPM) && currTime > 0)
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1170,9 +1153,10 @@ namespace Paperwork.Library
                         }
                         if (IsThursdayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
 
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
@@ -1193,9 +1177,10 @@ namespace Paperwork.Library
                         }
                         if (IsFridayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1215,9 +1200,10 @@ namespace Paperwork.Library
                         }
                         if (IsSaturdayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1237,9 +1223,10 @@ namespace Paperwork.Library
                         }
                         if (IsSundayPM && currTime < (NDPM))
                         {
+                            cDate = cDate.Date.AddSeconds(Math.Max(cDate.TimeOfDay.TotalSeconds, EDPM));
                             double current = Math.Min(NDPM - currTime, currAmountPM);
                             if (cDate.AddSeconds(current) > EndDate)
-                                current = EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds;
+                                current = Math.Max(0, EndDate.TimeOfDay.TotalSeconds - cDate.TimeOfDay.TotalSeconds);
                             cDate = cDate.AddSeconds(current);
                             aMinute += current;
                             if (cDate >= EndDate)
@@ -1265,7 +1252,7 @@ namespace Paperwork.Library
         /// <summary>
         /// Period 0 searches from CurrentDate, 1 from the first of its month, and 2 from the first
         /// of its year. Any other value acts like 1. NextWorkingDay never returns its start date,
-        /// so the search begins with the day after.
+        /// so it starts from the day before, and that date itself is returned when it is working.
         /// </summary>
         public DateTime FirstWorkingDay(DateTime CurrentDate, int Period = 1)
         {
@@ -1285,15 +1272,15 @@ namespace Paperwork.Library
                     d = new DateTime(CurrentDate.Year, CurrentDate.Month, 1);
                     break;
             }
-            return NextWorkingDay(d, 1);
+            return NextWorkingDay(d.AddDays(-1), 1);
         }
 
         /// <summary>
         /// Period 0 steps back from the Saturday of CurrentDate's week, since Sunday is 0 and
         /// Saturday is 6. So it returns the last fully working day before that Saturday, and throws
-        /// if that day is earlier than CurrentDate. Periods 1 and 2 step back from the first day of
-        /// the next month or year, which gives the last fully working day of the current month or
-        /// year. Any other value acts like 1.
+        /// if that day is earlier than CurrentDate's date. Periods 1 and 2 step back from the first
+        /// day of the next month or year, which gives the last fully working day of the current
+        /// month or year. Any other value acts like 1.
         /// </summary>
         public DateTime LastWorkingDay(DateTime CurrentDate, int Period = 1)
         {
@@ -1303,7 +1290,7 @@ namespace Paperwork.Library
                 case 0:
                     d = CurrentDate.AddDays(6 - (int)(CurrentDate.DayOfWeek));
                     var val1 = NextWorkingDay(d, -1);
-                    if (val1 < CurrentDate)
+                    if (val1 < CurrentDate.Date)
                         throw new Exception("Geçerli bir tarih bulunamadı");
                     return val1;
                 case 1:
