@@ -82,7 +82,7 @@ namespace Paperwork.Library
             XmlStr += string.IsNullOrEmpty(Structure) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure);
             XmlStr += string.IsNullOrEmpty(DataType) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             XmlStr += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            XmlStr += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<Label/>";
+            XmlStr += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
             XmlStr += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             XmlStr += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             XmlStr += string.IsNullOrEmpty(Value) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value));

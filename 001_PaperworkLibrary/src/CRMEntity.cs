@@ -463,15 +463,13 @@ namespace Paperwork.Library
             }
         }
         /// <summary>
-        /// The output opens FIELDS but never closes it, and it is not wrapped in an element of its
-        /// own. A null Value throws.
+        /// The output is not wrapped in an element of its own. A null Value throws.
         /// </summary>
         public string ToXml()
         {
             string result = "";
             result += string.Format("<TARGET>{0}</TARGET>", Target);
             result += string.Format("<VALUE>{0}</VALUE>", Value.ToString());
-            result += string.Format("<FIELDS>");
             return result;
         }
     }
@@ -685,10 +683,9 @@ namespace Paperwork.Library
     public class CrmData
     {
         /// <summary>
-        /// Headers is private and starts empty with no setter, so getData here passes an empty list
-        /// and each row stays unfilled.
+        /// The grid columns getData fills for each item; the caller adds them, index 0 taking the id.
         /// </summary>
-        List<GridHeader> Headers = new List<GridHeader>();
+        public List<GridHeader> Headers = new List<GridHeader>();
         public List<PCrmEntity> Items = new List<PCrmEntity>();
         List<TableColumn> _data = new List<TableColumn>();
         public List<TableColumn> Data
@@ -768,7 +765,7 @@ namespace Paperwork.Library
             result += string.Format("<NAME>{0}</NAME>", AttributeName);
             result += string.Format("<TYPE>{0}</TYPE>", AttributeType.ToString());
             result += string.Format("<VALUES>");
-            // Throws if Values is null. Each value writes an unclosed FIELDS tag into the output.
+            // Throws if Values is null.
             foreach (PFieldValue v in Values)
             {
                 result += v.ToXml();

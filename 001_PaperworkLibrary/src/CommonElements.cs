@@ -71,7 +71,7 @@ namespace Paperwork.Library
         }
 
         // Set Value 
-        // automatically convert date data value to sring format yyyyMMddhhmmss
+        // automatically convert date data value to sring format yyyyMMddHHmmss
         public void SetValue(object value)
         {
             if (value != null)
@@ -91,15 +91,13 @@ namespace Paperwork.Library
                     // The cast throws InvalidCastException when a Date element is given anything
                     // but a DateTime, including a date already in text form.
                     case "Date":
-                        // "hh" is the 12-hour clock, so 14:05:09 on 3 Mar 2024 is stored as
-                        // "20240303020509" and the afternoon is lost.
-                        Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "Datetime":
-                        Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "DateTime":
-                        Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     // "hhmmss" on a TimeSpan writes the hours part only, so 1 day 2:03:04 is
                     // stored as "020304" and the days are dropped.
@@ -137,11 +135,11 @@ namespace Paperwork.Library
                     case "Datetime":
                         if (Value.Length == 8)
                             return DateTime.ParseExact(Value, "yyyyMMdd", null);
-                        else return DateTime.ParseExact(Value, "yyyyMMddhhmmss", null);
+                        else return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
                     case "DateTime":
                         if (Value.Length == 8)
                             return DateTime.ParseExact(Value, "yyyyMMdd", null);
-                        else return DateTime.ParseExact(Value, "yyyyMMddhhmmss", null);
+                        else return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
                     case "Time":
                         return TimeSpan.ParseExact(Value, "hhmmss", null);
                     // Only "Int" is converted; a value saved under "int" or "integer" is returned
@@ -202,7 +200,7 @@ namespace Paperwork.Library
         /// <returns></returns>
         private TableColumn GetColumns()
         {
-            int c = 0;
+            int c = 1;
             TableColumn r = new TableColumn();
             foreach (CommonFields f in Detail)
             {

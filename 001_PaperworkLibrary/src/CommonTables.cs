@@ -44,11 +44,10 @@ namespace Paperwork.Library
                         f.Value = value.ToString();
                         break;
                     case "Datetime":
-                        // "hh" is 12-hour, so 15:00 and 03:00 are stored with the same text.
-                        f.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+                        f.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "DateTime":
-                        f.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+                        f.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "Time":
                         f.Value = ((TimeSpan)value).ToString("hhmmss");
@@ -84,11 +83,11 @@ namespace Paperwork.Library
                         // exactly 14 characters or parsing throws.
                         if (f.Value.Length == 8)
                             return DateTime.ParseExact(f.Value, "yyyyMMdd", null);
-                        else return DateTime.ParseExact(f.Value, "yyyyMMddhhmmss", null);
+                        else return DateTime.ParseExact(f.Value, "yyyyMMddHHmmss", null);
                     case "DateTime":
                         if (f.Value.Length == 8)
                             return DateTime.ParseExact(f.Value, "yyyyMMdd", null);
-                        else return DateTime.ParseExact(f.Value, "yyyyMMddhhmmss", null);
+                        else return DateTime.ParseExact(f.Value, "yyyyMMddHHmmss", null);
                     case "Time":
                         return TimeSpan.ParseExact(f.Value, "hhmmss", null);
                     case "Int":
@@ -118,12 +117,11 @@ namespace Paperwork.Library
         /// <returns></returns>
         private TableColumn GetColumns()
         {
-            int c = 0;
+            int c = 1;
             TableColumn r = new TableColumn();
             foreach (CommonTableFields f in Detail)
             {
-                // C0 always holds the row index, so the first field (c == 0) never gets its own
-                // column; field 1 goes to C1 and so on.
+                // C0 holds the row index under the hidden "Row" header; field 0 goes to C1 and so on.
                 r.C0 = f.Index;
                 // Here columns hold the typed result of GetValue, unlike CommonElements, which
                 // puts the raw text in them.

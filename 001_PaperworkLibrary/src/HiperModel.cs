@@ -77,7 +77,7 @@ namespace Paperwork.Library
             }
             else
             {
-                value = "";
+                Value = "";
             }
                 
 
@@ -390,7 +390,7 @@ return Value;
             this.DataType = sp.DataType;
             this.Length = sp.Length;
             this.MaxDecimal = sp.MaxDecimal;
-            this.MaxLength = sp.Length;
+            this.MaxLength = sp.MaxLength;
             this.Name = sp.Name;
             this.Value = sp.Value;
             this.Label = sp.Label;

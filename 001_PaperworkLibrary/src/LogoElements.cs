@@ -28,8 +28,8 @@ namespace Paperwork.Library
     public string PassbyValue { get; set; }
     #endregion
     /// <summary>
-    /// A null value leaves Value unchanged. Dates here also include the time as yyyyMMddhhmmss.
-    /// "hh" is the 12-hour clock, so 14:30:00 on 15 March 2024 gives "20240315023000".
+    /// A null value leaves Value unchanged. Dates here also include the time as yyyyMMddHHmmss,
+    /// so 14:30:00 on 15 March 2024 gives "20240315143000".
     /// </summary>
     public void SetValue(object value)
     {
@@ -50,13 +50,13 @@ namespace Paperwork.Library
             this.Value = value.ToString();
             break;
           case "Date":
-            this.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "Datetime":
-            this.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "DateTime":
-            this.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "Time":
             this.Value = ((TimeSpan)value).ToString("hhmmss");
@@ -97,11 +97,11 @@ namespace Paperwork.Library
           case "Datetime":
             if(this.Value.Length == 8)
             return DateTime.ParseExact(this.Value, "yyyyMMdd", null);
-            return DateTime.ParseExact(this.Value, "yyyyMMddhhmmss", null);
+            return DateTime.ParseExact(this.Value, "yyyyMMddHHmmss", null);
           case "DateTime":
             if (this.Value.Length == 8)
               return DateTime.ParseExact(this.Value, "yyyyMMdd", null);
-            return DateTime.ParseExact(this.Value, "yyyyMMddhhmmss", null);
+            return DateTime.ParseExact(this.Value, "yyyyMMddHHmmss", null);
           case "Time":
             return TimeSpan.ParseExact(Value, "hhmmss", null);
           case "Int":

@@ -37,10 +37,10 @@ namespace Paperwork.Library
             sp.Value = value.ToString();
             break;
           case "Datetime":
-            sp.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+            sp.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "DateTime":
-            sp.Value = ((DateTime)value).ToString("yyyyMMddhhmmss");
+            sp.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "Time":
             sp.Value = ((TimeSpan)value).ToString("hhmmss");
@@ -75,11 +75,11 @@ namespace Paperwork.Library
           case "Datetime":
             if(sp.Value.Length == 8)
               return DateTime.ParseExact(sp.Value, "yyyyMMdd", null);
-            return DateTime.ParseExact(sp.Value, "yyyyMMddhhmmss", null);
+            return DateTime.ParseExact(sp.Value, "yyyyMMddHHmmss", null);
           case "DateTime":
             if (sp.Value.Length == 8)
               return DateTime.ParseExact(sp.Value, "yyyyMMdd", null);
-            return DateTime.ParseExact(sp.Value, "yyyyMMddhhmmss", null);
+            return DateTime.ParseExact(sp.Value, "yyyyMMddHHmmss", null);
           case "Time":
             return TimeSpan.ParseExact(sp.Value, "hhmmss", null);
           case "Int":
@@ -120,8 +120,8 @@ namespace Paperwork.Library
     }
 
     /// <summary>
-    /// C0 always holds the row Index, whatever field comes first. Field 0 is never shown, and
-    /// fields from position 51 on are dropped.
+    /// Field k goes to Ck, under the header LogoElements.GetHeaders gives it. Fields from position
+    /// 51 on are dropped.
     /// </summary>
     TableColumn GetColumns()
     {
@@ -130,7 +130,7 @@ namespace Paperwork.Library
       TableColumn tc = new TableColumn();
       foreach (LogoTableFields d in Detail)
       {
-        tc.C0 = d.Index;
+        if (c == 0) tc.C0 = d.GetValue();
         if (c == 1) tc.C1 = d.GetValue();
         if (c == 2) tc.C2 = d.GetValue();
         if (c == 3) tc.C3 = d.GetValue();

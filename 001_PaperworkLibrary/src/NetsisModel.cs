@@ -257,7 +257,7 @@ namespace Paperwork.Library
             }
             else
             {
-                value = "";
+                Value = "";
             }
 
 
@@ -564,7 +564,7 @@ namespace Paperwork.Library
             this.DataType = sp.DataType;
             this.Length = sp.Length;
             this.MaxDecimal = sp.MaxDecimal;
-            this.MaxLength = sp.Length;
+            this.MaxLength = sp.MaxLength;
             this.Name = sp.Name;
             this.Value = sp.Value;
             

@@ -140,9 +140,7 @@ namespace Paperwork.Library
 
             str += string.IsNullOrEmpty(DataType) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             str += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            // The empty form of the label tag is written as "<Label/>", while the filled form is
-            // "<LABEL>", so the two differ in case.
-            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<Label/>";
+            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
             str += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             str += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             // Only Value is passed through ExFunction.xmlFree. Name, Label and the other parts are

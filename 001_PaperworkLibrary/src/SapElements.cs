@@ -59,7 +59,7 @@ namespace Paperwork.Library
                 }
 
             }
-            value = "";
+            else Value = "";
         }
 
         public Object GetValue()

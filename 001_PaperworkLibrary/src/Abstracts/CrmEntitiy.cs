@@ -143,9 +143,9 @@ namespace Paperwork.Library.Abstracts
                     case AttributeType.Integer:
                     case AttributeType.Lookup:
                     case AttributeType.Money:
-                        // The bounds are cast to long, so fractional limits are truncated toward
-                        // zero: a maximum of 99.9 becomes 99, and 99.5 is then rejected.
-                        compatible = inRange(value, (long)att.MinimumValue, (long)att.MaximumValue);
+                        // The bounds may come boxed as int, long or double; Convert rounds a
+                        // fractional limit to the nearest whole number.
+                        compatible = inRange(value, Convert.ToInt64(att.MinimumValue), Convert.ToInt64(att.MaximumValue));
                         break;
                     default:
                         compatible = true;
@@ -188,7 +188,7 @@ namespace Paperwork.Library.Abstracts
         /// Builds the payload from changed attributes only; the Changed flags are left set
         /// afterwards.
         /// </summary>
-        private PCrmEntity Entity()
+        public PCrmEntity Entity()
         {
             PCrmEntity ent = new PCrmEntity();
             ent.Id = Id;
