@@ -775,7 +775,7 @@ namespace Paperwork.Library
 										ITypes tObject = fObject.getNewRow(dt.TargetGroupName);
 										foreach (DataItem subItem in dt.Children)
 										{
-											if (SourceObject == null)
+											if (SourceObject != null)
 												if (!string.IsNullOrEmpty(subItem.TargetName))
 												{
 													if (IsDeleted(tObject, subItem.Name,ref sDelDsiplayName))

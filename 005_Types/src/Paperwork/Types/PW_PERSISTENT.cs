@@ -499,16 +499,16 @@ namespace Paperwork.Types
         }
 
         /// <summary>
-        /// Moves a row by inserting it at pos2 and then removing at pos1. When pos2 &lt;= pos1 the
-        /// original has shifted one place, so for example moving 3 to 1 in [a,b,c,d] gives
-        /// [a,d,b,c,d] with the d at index 4 left over. When pos2 &gt; pos1 the row ends at pos2-1.
+        /// Moves a row by inserting it at pos2 and then removing the original. When pos2 &lt;= pos1
+        /// the original has shifted one place, so it is removed at pos1+1: moving 3 to 1 in
+        /// [a,b,c,d] gives [a,d,b,c]. When pos2 &gt; pos1 the row ends at pos2-1.
         /// </summary>
         public void ChangeRow2(string aGroupName, int pos1, int pos2)
         {
             IList list = (IList)this.getAttribute(aGroupName);
             object temp1 = list[pos1];
             list.Insert(pos2, temp1);
-            list.RemoveAt(pos1);
+            list.RemoveAt(pos2 <= pos1 ? pos1 + 1 : pos1);
         }
 
         /// <summary>
@@ -1065,16 +1065,18 @@ namespace Paperwork.Types
                     return true;
                 }
 
-                // RepCopyType.First and Last each add one row here, and the loop below then adds
-                // every entity as well. With First, the first entity is copied twice.
+                // RepCopyType.First and Last each add one row here and return, as the ITypes
+                // overloads do; only All goes on to the loop below.
                 if (copyType == RepCopyType.First)
                 {
                     objList.Add(this.CopyRows(sourceData[0], this.getNewRow(destinationGroup), mapping));
+                    return true;
                 }
 
                 if (copyType == RepCopyType.Last)
                 {
                     objList.Add(this.CopyRows(sourceData[sourceData.Count - 1], this.getNewRow(destinationGroup), mapping));
+                    return true;
                 }
 
                 foreach (PCrmEntity ent in sourceData)
@@ -1109,11 +1111,13 @@ namespace Paperwork.Types
                 if (copyType == RepCopyType.First)
                 {
                     objList.Add(this.CopyRows(sourceData[0], this.getNewRow(destinationGroup), mapping));
+                    return true;
                 }
 
                 if (copyType == RepCopyType.Last)
                 {
                     objList.Add(this.CopyRows(sourceData[sourceData.Length - 1], this.getNewRow(destinationGroup), mapping));
+                    return true;
                 }
 
                 foreach (PCrmEntity ent in sourceData)
@@ -1342,17 +1346,18 @@ namespace Paperwork.Types
                     return true;
                 }
 
-                // As in the obsolete overloads, First and Last add one row before the loop below
-                // copies all entities, so the chosen entity appears twice. CRM rows are never
-                // hash-checked against existing rows.
+                // As in the obsolete overloads, First and Last add one row and return; only All
+                // copies every entity. CRM rows are never hash-checked against existing rows.
                 if (copyType == RepCopyType.First)
                 {
                     objList.Add(this.CopyRows(sourceData[0], this.getNewRow(aDestination), mapping));
+                    return true;
                 }
 
                 if (copyType == RepCopyType.Last)
                 {
                     objList.Add(this.CopyRows(sourceData[sourceData.Count - 1], this.getNewRow(aDestination), mapping));
+                    return true;
                 }
 
                 foreach (PCrmEntity ent in sourceData)
@@ -1386,11 +1391,13 @@ namespace Paperwork.Types
                 if (copyType == RepCopyType.First)
                 {
                     objList.Add(this.CopyRows(sourceData[0], this.getNewRow(aDestination), mapping));
+                    return true;
                 }
 
                 if (copyType == RepCopyType.Last)
                 {
                     objList.Add(this.CopyRows(sourceData[sourceData.Length - 1], this.getNewRow(aDestination), mapping));
+                    return true;
                 }
 
                 foreach (PCrmEntity ent in sourceData)
@@ -1477,9 +1484,8 @@ namespace Paperwork.Types
         }
 
         /// <summary>
-        /// Maps by the CLR short type name. Names such as "String", "Int32", "Int64", "Decimal" or
-        /// "DateTime" are capitalised, so of the lowercase cases only "String" and "DateTime" can
-        /// match. Any other type is returned unchanged.
+        /// Maps by the CLR short type name: Int16 and Int32 become int, Double, Int64 and Decimal
+        /// become double, and DateTime stays a date. Any other type is returned unchanged.
         /// </summary>
         private object Convert(object src)
         {
@@ -1498,13 +1504,13 @@ namespace Paperwork.Types
                     return src;
 
                 case "int":
-                case "int16":
-                case "int32":
+                case "Int16":
+                case "Int32":
                     return System.Convert.ToInt32(src);
 
-                case "double":
-                case "long":
-                case "decimal":
+                case "Double":
+                case "Int64":
+                case "Decimal":
                     return System.Convert.ToDouble(src);
 
                 case "Date":

@@ -812,6 +812,10 @@ namespace Paperwork.Types
                     return this.FORM_NAME;
                 case "FORM_VERSION":
                     return this.FORM_VERSION;
+                case "FORM_TITLE":
+                    return this.FORM_TITLE;
+                case "TYPE_TITLE":
+                    return this.TYPE_TITLE;
                 case "IS_FTS":
                     return this.IS_FTS;
                 case "IS_LAST_VERSION":
@@ -900,6 +904,10 @@ namespace Paperwork.Types
                     return this.DOCCOUNT;
                 case "DELCOUNT":
                     return this.DELCOUNT;
+                case "CARDCOUNT":
+                    return this.CARDCOUNT;
+                case "FLOWCOUNT":
+                    return this.FLOWCOUNT;
                 case "FOLDERCOUNT":
                     return this.FOLDERCOUNT;
                 case "DOCSIZE":
@@ -960,6 +968,8 @@ namespace Paperwork.Types
 
                 case "PDP":
                     return this.PDP;
+                case "FTS_STATUS":
+                    return this.FTS_STATUS;
 
                 // Any name this class does not list is answered by the base record.
                 default:

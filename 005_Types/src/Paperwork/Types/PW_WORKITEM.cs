@@ -519,6 +519,8 @@ namespace Paperwork.Types
                 case "ACTIVITY_ID"   : ACTIVITY_ID              =(string)value;break;
                 case "OBJECT_ID"     : OBJECT_ID                =(string)value;break;
                 case "ATTACHMENT_ID" : ATTACHMENT_ID            =(string)value;break;
+                case "FORM_NAME"     : FORM_NAME                =(string)value;break;
+                case "FORM_VERSION"  : FORM_VERSION             =(string)value;break;
                 case "OBJECT_OWNER"  : OBJECT_OWNER             =(string)value;break;
                 case "NOBJECT_OWNER" : NOBJECT_OWNER            =(string)value;break;
                 case "OBJECT_NAME"   : OBJECT_NAME              =(string)value;break;
@@ -591,6 +593,8 @@ namespace Paperwork.Types
                 case "ACTIVITY_ID" : return _ACTIVITY_ID;
                 case "OBJECT_ID" : return OBJECT_ID;
                 case "ATTACHMENT_ID" : return ATTACHMENT_ID;
+                case "FORM_NAME" : return FORM_NAME;
+                case "FORM_VERSION" : return FORM_VERSION;
                 case "OBJECT_OWNER" : return OBJECT_OWNER;
                 case "NOBJECT_OWNER" : return NOBJECT_OWNER;
                 case "OBJECT_NAME" : return OBJECT_NAME;
