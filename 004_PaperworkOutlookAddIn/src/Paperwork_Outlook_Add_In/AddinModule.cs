@@ -251,10 +251,10 @@ namespace Paperwork_Outlook_Add_In
             Microsoft.Office.Interop.Outlook.NameSpace ns = OutlookApp.GetNamespace("MAPI");
             Microsoft.Office.Interop.Outlook.Store st = ns.DefaultStore;
             Global.DefautStorage = st.DisplayName;
-            // The Store and NameSpace COM objects are released as soon as the display name has
-            // been read, so no RCW references stay alive.
-            Marshal.ReleaseComObject(st);
-            Marshal.ReleaseComObject(ns);
+            // The Store and NameSpace are released as soon as the display name has been read, so
+            // no RCW references stay alive; only COM objects have an RCW to release.
+            if (Marshal.IsComObject(st)) Marshal.ReleaseComObject(st);
+            if (Marshal.IsComObject(ns)) Marshal.ReleaseComObject(ns);
 
             ADXOLSolutionFolder paperworkFolder = null;
             try
@@ -943,6 +943,7 @@ namespace Paperwork_Outlook_Add_In
             this.adxRibbonButton3.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.adxRibbonButton3.Ribbons = AddinExpress.MSO.ADXRibbons.msrOutlookExplorer;
             this.adxRibbonButton3.Size = AddinExpress.MSO.ADXRibbonXControlSize.Large;
+            this.adxRibbonButton3.OnClick += new AddinExpress.MSO.ADXRibbonOnAction_EventHandler(this.adxRibbonButton3_OnClick);
             // 
             // adxOutlookEvents
             // 

@@ -7,7 +7,6 @@ namespace Paperwork_Outlook_Add_In
     using System.Web.Script.Serialization;
     using System.IO;
     using System.Web;
-    using Paperwork.Library.Utils;
 
     public class PaperworkConnect : IDisposable
     {

@@ -6,7 +6,6 @@ using Paperwork.Winforms.UI;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Windows.Data.Json;
 using Telerik.WinControls;
 using Paperwork.TypeUtil;
 using Paperwork_Outlook_Add_In;
@@ -110,9 +109,9 @@ namespace Paperwork_Outlook_Add_In
                             break;
                     }
                 }
-                catch (PWException)
+                catch (SessionException)
                 {
-                    // A PWException is treated as a lost connection and reported to the module.
+                    // A SessionException is treated as a lost connection and reported to the module.
                     // Other errors are only shown.
                     this.owner.OnDisconnect(new Exception("from Disconnect Event"));
                 }
