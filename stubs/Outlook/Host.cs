@@ -1,7 +1,8 @@
 // Stand-in for Outlook itself: the explorer window that loads an Add-in Express add-in. It creates
 // the add-in's module, hands it the application object (the Outlook object model of
 // Interop.Outlook.cs, with a default store), raises AddinInitialize and AddinStartupComplete and
-// shows the ribbon tab's controls as buttons, the solution module's folders in a navigation list,
+// shows the ribbon tab's controls as buttons, the solution module's folders and Outlook's own
+// Inbox (bound to no add-in form) in a navigation list,
 // and in the pane the form bound to the selected folder. Closing the window raises Quit and
 // AddinBeginShutdown. Tests drive it in-process with Start, ClickRibbon, SelectFolder and Close.
 using System;
@@ -126,7 +127,8 @@ namespace OutlookHost
         }
 
         /// <summary>
-        /// Lists the solution modules' folders; the first one is selected when none is.
+        /// Lists the solution modules' folders, then Outlook's Inbox; the first one is selected when
+        /// none is.
         /// </summary>
         private void ShowFolders()
         {
@@ -135,6 +137,7 @@ namespace OutlookHost
             foreach (var solution in Components<ADXOLSolutionModule>())
                 foreach (var folder in solution.Folders)
                     navigation.Items.Add(folder.FolderName);
+            navigation.Items.Add("Inbox");
             if (navigation.Items.Count > 0)
                 navigation.SelectedItem = selected != null && navigation.Items.Contains(selected) ? selected : navigation.Items[0];
         }

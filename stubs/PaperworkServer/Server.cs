@@ -145,8 +145,9 @@ namespace PaperworkServer
 		string Login(string loginName, string password, HttpListenerResponse resp)
 		{
 			var user = ReadUsers().FirstOrDefault(u => string.Equals(u.Key, loginName, StringComparison.OrdinalIgnoreCase));
+			// PaperworkConnect takes any 32-character answer for a session id, so the message must not be 32 long.
 			if (user.Key == null || user.Value != (password ?? ""))
-				return js.Serialize("Kullanıcı adı veya şifre hatalı.");
+				return js.Serialize("Kullanıcı adı veya parola hatalı.");
 			string id = Guid.NewGuid().ToString("N");
 			lock (sessions)
 				sessions[id] = new Session { User = user.Key, LastCount = DateTime.Now };

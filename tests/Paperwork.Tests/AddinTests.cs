@@ -40,7 +40,7 @@ namespace Paperwork.Tests
         /// Runs act; every dialog that opens meanwhile is handed to handle (default: closed) from a
         /// timer, and returned.
         /// </summary>
-        private static List<Form> WithDialogs(Action act, Action<Form> handle = null)
+        internal static List<Form> WithDialogs(Action act, Action<Form> handle = null)
         {
             var seen = new List<Form>();
             using (var timer = new Timer { Interval = 50 })
@@ -59,14 +59,14 @@ namespace Paperwork.Tests
             return seen;
         }
 
-        private static Host Start(out List<Form> dialogs)
+        internal static Host Start(out List<Form> dialogs)
         {
             var host = new Host(typeof(AddinModule).Assembly);
             dialogs = WithDialogs(host.Start);
             return host;
         }
 
-        private static Control Find(Control form, string name)
+        internal static Control Find(Control form, string name)
         {
             return form.Controls.Find(name, true).Single();
         }
@@ -77,7 +77,7 @@ namespace Paperwork.Tests
             using (var host = Start(out var dialogs))
             {
                 Assert.IsType<LoginEx>(Assert.Single(dialogs));
-                Assert.Equal(new[] { "PaperWork" }, host.Folders);
+                Assert.Equal(new[] { "PaperWork", "Inbox" }, host.Folders);
                 var form = Assert.IsType<PaperworkForm>(host.ShownForm);
                 Assert.True(Find(form, "radPanel1").Visible);
                 Assert.False(Find(form, "ucNewInbox21").Visible);

@@ -430,7 +430,7 @@ namespace Paperwork_Outlook_Add_In
         /// Returns early without connecting when a session is already connected. Saved credentials
         /// are used only when RememberMe is set and both the user name and the password are
         /// non-empty; otherwise the login dialog is shown. A confirmed dialog stores its values and
-        /// returns true without calling Login here.
+        /// then connects with Login, returning its result.
         /// </summary>
         public bool InitPaperwork(bool forceReload = false)
         {
@@ -464,7 +464,7 @@ namespace Paperwork_Outlook_Add_In
                                 // lower-case text "true".
                                 Global.SSLEnable = (server.Name.Equals(true.ToString().ToLower()));
                             }
-                            return true;
+                            return Login(forceReload);
                         }
                     }
                 }
