@@ -706,8 +706,11 @@ namespace Paperwork.Library
                     return string.IsNullOrEmpty(Value) ? null : (object) Convert.ToDouble(Value);
                 case "Datetime":
                 case "DateTime":
-                    // A value ending in "0000" is taken as an empty date and returns null before
+                    // A 14-digit value is a date and time, as the tables store it. Otherwise a
+                    // value ending in "0000" is taken as an empty date and returns null before
                     // any parsing is tried.
+                    if (Value != null && Value.Length == 14)
+                        return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
                     if (string.IsNullOrEmpty(Value) || Value.EndsWith("0000"))
                         return null;
                     else

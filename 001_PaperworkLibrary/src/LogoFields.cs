@@ -70,9 +70,11 @@ namespace Paperwork.Library
         case "double":
           return string.IsNullOrEmpty(Value) ? null : (object)Convert.ToDouble(Value);
         case "Datetime":
-          // A value ending in "0000" is taken as an unset date and returns null, for example
+          // A 14-digit value is a date and time, as the tables store it. Otherwise a value
+          // ending in "0000" is taken as an unset date and returns null, for example
           // "00000000". The formats are then tried in turn, and only the last one lets its
           // exception escape.
+          if (Value != null && Value.Length == 14) return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
           if (string.IsNullOrEmpty(Value) || Value.EndsWith("0000")) return null;
           try { return DateTime.ParseExact(Value, "yyyyMMdd", null); }
           catch
@@ -97,6 +99,7 @@ namespace Paperwork.Library
           }
         case "DateTime":
           // Same rule as the "Datetime" case above. The two spellings must stay in step.
+          if (Value != null && Value.Length == 14) return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
           if (string.IsNullOrEmpty(Value) || Value.EndsWith("0000")) return null;
           try { return DateTime.ParseExact(Value, "yyyyMMdd", null); }
           catch

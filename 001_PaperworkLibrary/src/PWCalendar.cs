@@ -346,10 +346,8 @@ namespace Paperwork.Library
                         break;
                 }
 
-                // Without ignoreLaunch the time of day is carried into the next day. The AM clamp
-                // still lifts an early time to the AM start there. With ignoreLaunch the next day
-                // starts at midnight.
-                cDate = cDate.AddDays(1);
+                // The next day starts at midnight, and the AM clamp lifts it to the AM start there.
+                cDate = cDate.AddDays(1).Date;
                 if (ignoreLaunch)
                     cDate = cDate.Date;
                 // The 30-day limit is what ends the loop when no day or shift is enabled or
@@ -362,7 +360,7 @@ namespace Paperwork.Library
         }
         /// <summary>
         /// The seconds version of UpdateCurrentDate, used by WorkingSeconds. It has no ignoreLaunch
-        /// option, so the time of day is always carried into the next day.
+        /// option.
         /// </summary>
         private DateTime UpdateCurrentDateSecond(DateTime CurrentDate, ref double startAmount)
         {
@@ -481,7 +479,7 @@ namespace Paperwork.Library
                         break;
                 }
 
-                cDate = cDate.AddDays(1);
+                cDate = cDate.AddDays(1).Date;
 
                 if ((cDate - CurrentDate).Days > 30)
                     throw new Exception("Verilen Tarih için Başlangıç Hesaplanamıyor!");
@@ -800,8 +798,7 @@ namespace Paperwork.Library
 
             double aMinute = 0;
 
-            // With ignoreLaunch, days after the first are searched from midnight in
-            // UpdateCurrentDate.
+            // Days after the first are searched from midnight in UpdateCurrentDate.
             DateTime CurrentDate = UpdateCurrentDate(StartDate, ref startAmount, ignoreLaunch);
 
             // An end at or before the first working instant means no working time lies between

@@ -595,7 +595,7 @@ namespace Paperwork.Library
                 str = ValueMax;
                 if (DataType == INDEXDatatypes.DATE || DataType == INDEXDatatypes.DATETIME)
                 {
-                    if (str.StartsWith("@"))
+                    if (str != null && str.StartsWith("@"))
                     {
                         isSystemDate = true;
                         str = str.Replace("@", string.Empty);
@@ -614,6 +614,7 @@ namespace Paperwork.Library
             }
             catch
             {
+                rs = string.Empty;
             }
             return rs;
         }

@@ -161,7 +161,7 @@ namespace Paperwork.Library
         private string getImagePath(string aType)
         {
             // The comparison ignores case, so "int" and "Int32" both take the number icon.
-            switch (aType.ToUpper())
+            switch (aType.ToUpperInvariant())
             {
                      
                 case "ROOT":

@@ -127,7 +127,7 @@ namespace Paperwork.Library
 			if (!string.IsNullOrEmpty(Color))
 				ret += String.Format("      color:'{0}',", Color);
 			if (Opacity != 0)
-				ret += String.Format("        opacity:{0},", Opacity);
+				ret += String.Format(System.Globalization.CultureInfo.InvariantCulture, "        opacity:{0},", Opacity);
 
 			if (!string.IsNullOrEmpty(Font))
 				ret += String.Format("       font:'{0}',", Font);
@@ -188,7 +188,7 @@ namespace Paperwork.Library
 			if (!string.IsNullOrEmpty(Color))
 				ret += String.Format("      color:'{0}',", Color);
 			if (Opacity != 0)
-				ret += String.Format("      opacity:{0},", Opacity);
+				ret += String.Format(System.Globalization.CultureInfo.InvariantCulture, "      opacity:{0},", Opacity);
 
 			if (!string.IsNullOrEmpty(Font))
 				ret += String.Format("       font:'{0}',", Font);
@@ -772,7 +772,7 @@ namespace Paperwork.Library
 									// SourceObject, so this branch needs a source object.
 									foreach (ITypes tRow in (System.Collections.IList)SourceObject.Get(dt.TargetName))
 									{
-										ITypes tObject = fObject.getNewRow(dt.TargetGroupName);
+										ITypes tObject = fObject.getNewRow(dt.GroupName);
 										foreach (DataItem subItem in dt.Children)
 										{
 											if (SourceObject != null)

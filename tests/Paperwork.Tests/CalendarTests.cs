@@ -10,7 +10,7 @@ namespace Paperwork.Tests
     {
         static readonly DateTime Mon = new DateTime(2024, 3, 4);
 
-        static PWCalendar WithBlackout(int fromHour, int toHour)
+        static PWCalendar WithBlackout(int fromHour, int toHour, DateTime? day = null)
         {
             var def = new PWCalendar();
             var cal = new a_Calendar
@@ -19,7 +19,7 @@ namespace Paperwork.Tests
                 DayPMStartTime = def.DayPMStartTime, DayPMEndTime = def.DayPMEndTime,
                 IsMondayAM = true, IsMondayPM = true, IsTuesdayAM = true, IsTuesdayPM = true, IsWednesdayAM = true,
                 IsWednesdayPM = true, IsThursdayAM = true, IsThursdayPM = true, IsFridayAM = true, IsFridayPM = true,
-                Details = new List<a_CalendarDetail> { new a_CalendarDetail { Name = "x", StartDate = Mon, EndDate = Mon,
+                Details = new List<a_CalendarDetail> { new a_CalendarDetail { Name = "x", StartDate = day ?? Mon, EndDate = day ?? Mon,
                     StartTime = TimeSpan.FromHours(fromHour), EndTime = TimeSpan.FromHours(toHour) } }
             };
             var manager = new CalendarManager();
@@ -62,6 +62,17 @@ namespace Paperwork.Tests
             Assert.Equal(Mon.AddDays(1).AddHours(9), cal.AddMinute(Mon.AddHours(17), 120));
             Assert.Equal(120, cal.WorkingMinutes(Mon.AddHours(17), Mon.AddDays(1).AddHours(9)));
             Assert.Equal(7200, cal.WorkingSeconds(Mon.AddHours(17), Mon.AddDays(1).AddHours(9)));
+        }
+
+        // A count that starts on a day off begins at the next working day's shift start, not at
+        // its own time of day there. Wednesday 6 March is a holiday.
+        [Fact]
+        public void CountFromADayOffStartsAtTheNextShift()
+        {
+            var cal = WithBlackout(8, 18, Mon.AddDays(2));
+            Assert.Equal(120, cal.WorkingMinutes(Mon.AddDays(-2).AddHours(10), Mon.AddHours(10)));
+            Assert.Equal(7200, cal.WorkingSeconds(Mon.AddDays(-2).AddHours(10), Mon.AddHours(10)));
+            Assert.Equal(Mon.AddDays(3).AddHours(8.5), cal.AddMinute(Mon.AddDays(2).AddHours(10), 30));
         }
 
         [Fact]

@@ -69,16 +69,23 @@ namespace Paperwork.Tests
             Assert.Null(flow.CreateFlow(null, src, 2));
         }
 
+        // A destination form whose repeating group is named "Items".
+        class ItemsForm : TestForm
+        {
+            public override ITypes getNewRow(string aGroupName) { return aGroupName == "Items" ? new TestLine() : null; }
+            public override object getAttribute(string aAttributeName) { return aAttributeName == "Items" ? LinesList : base.getAttribute(aAttributeName); }
+        }
+
         [Fact]
         public void GroupMappingWithGroupIdCopiesRowValues()
         {
             var src = TestForm.With("a", "b");
-            var group = new DataItem { IsGroup = true, GroupId = 1, TargetName = "Lines", TargetGroupName = "Lines", GroupName = "Lines" };
+            var group = new DataItem { IsGroup = true, GroupId = 1, TargetName = "Lines", TargetGroupName = "Lines", GroupName = "Items" };
             group.Children.Add(Field("Code", "Code"));
             group.Children.Add(Field("Qty", "Qty"));
             var doc = new DocInitiator();
             doc.Mapping.Add(group);
-            var d = (TestForm)doc.CreateDocument(new TestForm(), src);
+            var d = (TestForm)doc.CreateDocument(new ItemsForm(), src);
             Assert.Equal("ab", d.Codes());
             Assert.Equal(new[] { 2, 4 }, d.LinesList.Select(l => l.Qty));
         }
@@ -99,6 +106,21 @@ namespace Paperwork.Tests
             Assert.Contains("title :{ text:'Aylık'   },\n", script);
             Assert.Contains("valueAxis :{", script);
             Assert.Contains("categoryAxis :{", script);
+        }
+
+        // The program runs under tr-TR: the chart script's numbers and the type icons must not
+        // follow its culture.
+        [Fact, HelperTests.UseCulture("tr-TR")]
+        public void OutputUnderTurkishCultureIsCultureFree()
+        {
+            var chart = new ChartData { DataField = "Sales" };
+            chart.Labels.Opacity = 0.5;
+            chart.ToolTip.Opacity = 0.25;
+            var script = chart.ToString();
+            Assert.Contains("opacity:0.5,", script);
+            Assert.Contains("opacity:0.25,", script);
+            Assert.Equal(new DataItem { DataType = "INT" }.ImagePath, new DataItem { DataType = "int" }.ImagePath);
+            Assert.Equal(new DataItem { DataType = "STRING" }.ImagePath, new DataItem { DataType = "string" }.ImagePath);
         }
 
         [Fact]

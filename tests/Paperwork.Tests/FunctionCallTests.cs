@@ -165,6 +165,37 @@ namespace Paperwork.Tests
             Assert.Equal(when, Call(row, "GetValue", "TARIH"));
         }
 
+        // The tables store a DateTime as yyyyMMddHHmmss, which the fields' GetValue must read for
+        // the grid rows, also on the whole hour, where the value ends in "0000".
+        [Theory]
+        [InlineData("Common")]
+        [InlineData("Logo")]
+        public void TableRowsWithDateTimesGiveGridData(string family)
+        {
+            var times = new[] { new DateTime(2025, 8, 1, 9, 0, 0), new DateTime(2025, 8, 2, 17, 30, 5) };
+            var table = New(family + "Elements");
+            Set(table, "Name", "KALEMLER");
+            Set(table, "IsTable", true);
+            var fields = new List<IExFields>();
+            foreach (var (name, type) in new[] { ("MALZEME", "String"), ("TESLIM", "DateTime") })
+            {
+                fields.Add((IExFields)New(family + "Fields"));
+                fields.Last().Name = name;
+                fields.Last().DataType = type;
+                Add(table, "Detail", fields.Last());
+            }
+            for (int r = 0; r < times.Length; r++)
+            {
+                var row = New(family + "Tables");
+                foreach (var f in fields)
+                    Add(row, "Detail", New(family + "TableFields", r + 1, f));
+                Add(table, "Tables", row);
+                Call(table, "SetTableValue", r, "TESLIM", times[r]);
+            }
+            var teslim = ((List<GridHeader>)Get(table, "Headers")).Single(h => h.Name == "TESLIM");
+            Assert.Equal(times.Cast<object>(), ((List<TableColumn>)Get(table, "Data")).Select(row => Get(row, "C" + teslim.Index)));
+        }
+
         // Fault 3: SetValue(null) assigned the parameter instead of Value, so the old value stayed.
         [Theory]
         [InlineData("Navision")]

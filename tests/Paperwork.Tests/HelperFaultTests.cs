@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Paperwork.Tests
 {
-    /// One test per fault listed in issue 8.
+    /// One test per fault listed in issues 8 and 12.
     public class HelperFaultTests
     {
         [Fact]
@@ -16,6 +16,23 @@ namespace Paperwork.Tests
             var report = new ReportSourceData();
             Assert.Equal("GETDATE()", report.setQuote(new Params { DataType = INDEXDatatypes.DATE, Value = "GETDATE()" }, true));
             Assert.Equal("GETDATE()", report.setQuote(new Params { DataType = INDEXDatatypes.DATETIME, Value = "GETDATE()" }, true));
+        }
+
+        // A criterion whose upper bound can't be quoted is dropped whole, while a date criterion
+        // with no upper bound still gives its SQL.
+        [Fact]
+        public void BadBetweenUpperBoundDropsTheCriterion()
+        {
+            var search = new SearchClass();
+            var group = new a_SearchGroup();
+            group.Criterias.Add(new a_SearchDetail { FieldName = "TUTAR", Operator = "BETWEEN", Value = "10", ValueMax = "yirmi", DataType = INDEXDatatypes.DOUBLE });
+            group.Criterias.Add(new a_SearchDetail { FieldName = "BIRIM", Operator = "=", Value = "Satış", DataType = INDEXDatatypes.STRING });
+            group.Criterias.Add(new a_SearchDetail { FieldName = "TARIH", Operator = "=", Value = "01/03/2024", DataType = INDEXDatatypes.DATE });
+            search.SearchGroup.Add(group);
+            search.SetWhereSQL();
+            var sql = search.SQL.Replace(Environment.NewLine, " ");
+            Assert.DoesNotContain("TUTAR", sql);
+            Assert.Matches(@"^ WHERE\s+\(\s+\[BIRIM\] = 'Satış'\s+AND CAST\(\[TARIH\] AS DATE\) = '20240301'\s*\)", sql);
         }
 
         [Fact]
