@@ -219,7 +219,7 @@ namespace Paperwork.Library
         /// gives 09:15 with 75, and Monday 12:30 gives 13:30 with 0. It throws when no shift starts
         /// within 30 days.
         /// </summary>
-        private DateTime UpdateCurrentDate(DateTime CurrentDate, ref double startAmount, bool ignoreLaunch = false)
+        private DateTime UpdateCurrentDate(DateTime CurrentDate, ref double startAmount)
         {
 
             BlackDate aStat = new BlackDate()
@@ -348,8 +348,6 @@ namespace Paperwork.Library
 
                 // The next day starts at midnight, and the AM clamp lifts it to the AM start there.
                 cDate = cDate.AddDays(1).Date;
-                if (ignoreLaunch)
-                    cDate = cDate.Date;
                 // The 30-day limit is what ends the loop when no day or shift is enabled or
                 // blackouts cover a long span.
                 if ((cDate - CurrentDate).Days > 30)
@@ -359,8 +357,7 @@ namespace Paperwork.Library
 
         }
         /// <summary>
-        /// The seconds version of UpdateCurrentDate, used by WorkingSeconds. It has no ignoreLaunch
-        /// option.
+        /// The seconds version of UpdateCurrentDate, used by WorkingSeconds.
         /// </summary>
         private DateTime UpdateCurrentDateSecond(DateTime CurrentDate, ref double startAmount)
         {
@@ -799,7 +796,7 @@ namespace Paperwork.Library
             double aMinute = 0;
 
             // Days after the first are searched from midnight in UpdateCurrentDate.
-            DateTime CurrentDate = UpdateCurrentDate(StartDate, ref startAmount, ignoreLaunch);
+            DateTime CurrentDate = UpdateCurrentDate(StartDate, ref startAmount);
 
             // An end at or before the first working instant means no working time lies between
             // them.
