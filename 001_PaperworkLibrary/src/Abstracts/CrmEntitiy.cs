@@ -55,7 +55,7 @@ namespace Paperwork.Library.Abstracts
         /// </summary>
         public object getAttribute(string attributeName)
         {
-            if (Attributes.ContainsKey(attributeName))
+            if (Attributes.ContainsKey(attributeName) && Attributes[attributeName] != null)
             {
                 return Attributes[attributeName].Value;
             }
@@ -141,12 +141,12 @@ namespace Paperwork.Library.Abstracts
                     case AttributeType.Decimal:
                     case AttributeType.Double:
                     case AttributeType.Integer:
-                    case AttributeType.Lookup:
                     case AttributeType.Money:
                         // The bounds may come boxed as int, long or double; Convert rounds a
                         // fractional limit to the nearest whole number.
                         compatible = inRange(value, Convert.ToInt64(att.MinimumValue), Convert.ToInt64(att.MaximumValue));
                         break;
+                    case AttributeType.Lookup:
                     default:
                         compatible = true;
                         break;
@@ -193,7 +193,7 @@ namespace Paperwork.Library.Abstracts
             PCrmEntity ent = new PCrmEntity();
             ent.Id = Id;
             ent.LogicalName = LogicalName;
-            var changedLists = Attributes.Values.Where(c => c.Changed).ToList();
+            var changedLists = Attributes.Values.Where(c => c != null && c.Changed).ToList();
             ent.Fields = new PField[changedLists.Count];
             int fi = 0;
             foreach (CrmAttribute att in changedLists)
