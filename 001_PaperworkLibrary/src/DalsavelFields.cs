@@ -76,14 +76,14 @@ namespace Paperwork.Library
         {
             // Tag order is fixed; readers of this XML may depend on it.
             var process = "<FIELD>";
-            process += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name);
+            process += string.Format("<FIELDNAME>{0}</FIELDNAME>", string.IsNullOrEmpty(Name) ? Name : Name.xmlFree());
             process += (string.IsNullOrEmpty(Structure)) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure);
             process += (string.IsNullOrEmpty(DataType)) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             process += (!string.IsNullOrEmpty(Length)) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            process += (!string.IsNullOrEmpty(Label)) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
+            process += (!string.IsNullOrEmpty(Label)) ? string.Format("<LABEL>{0}</LABEL>", Label.xmlFree()) : "<LABEL/>";
             process += (!string.IsNullOrEmpty(MaxLength)) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             process += (!string.IsNullOrEmpty(MaxDecimal)) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
-            // Only Value passes through xmlFree; Label and the other fields go out raw.
+            // Name, Label and Value pass through xmlFree; the other fields go out raw.
             process += (string.IsNullOrEmpty(Value)) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", Value.xmlFree());
             process += "</FIELD>";
             return process;
