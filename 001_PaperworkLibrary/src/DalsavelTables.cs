@@ -64,9 +64,9 @@ namespace Paperwork.Library
                 switch (detail.DataType)
                 {
                     case "C":
-                        // A null stored value throws for every typed code; an empty one throws for
+                        // A null stored value is returned as null here; an empty one throws for
                         // the parse cases.
-                        return detail.Value.ToString();
+                        return detail.Value?.ToString();
                     case "N":
                         return Convert.ToDouble(detail.Value);
                     case "D":
