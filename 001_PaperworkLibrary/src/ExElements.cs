@@ -93,6 +93,8 @@ namespace Paperwork.Library
         {
             if (Value != null)
             {
+                if (Value.Length == 0 && (DataType == "N" || DataType == "D" || DataType == "T" || DataType == "I" || DataType == "P"))
+                    return null;
                 switch (DataType)
                 {
                     case "C":
