@@ -56,12 +56,12 @@ namespace Paperwork.Library
                     case "DateTime":
                         // Dates are written as eight compact digits, e.g. 5 March 2024 becomes
                         // "20240305".
-                        Value =((DateTime)value).ToString("yyyyMMdd");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMdd");
                         break;
                     case "Time":
                         // Times are written as six digits with no separators, e.g. 9:05:30 becomes
                         // "090530".
-                        Value = ((TimeSpan)value).ToString("hhmmss");
+                        Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
                         break;
                     case "Int":
                         Value = value.ToString();
