@@ -56,7 +56,7 @@ namespace Paperwork.Library
                 if ((str.Length == 1) || (kvkkFormat.Equals("*")))
                     return "*";
                 int count = kvkkFormat.Split(' ').Length - 1;
-                if (!(count < str.Length)) return str;
+                if (!(count < str.Length)) return "*";
                 if (kvkkFormat.Contains(" "))
                 {
                     var strlist = kvkkFormat.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
