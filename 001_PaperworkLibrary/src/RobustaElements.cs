@@ -115,7 +115,7 @@ namespace Paperwork.Library
         /// <returns>ValueType Spesific Value</returns>
         public object GetValue()
         {
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
                 switch (DataType)
                 {
@@ -134,7 +134,7 @@ namespace Paperwork.Library
                 }
             }
 
-            // Unknown codes, and null values, are returned as the raw string.
+            // Unknown codes, and null or empty values, are returned as the raw string.
             return Value;
         }
         /// <summary>
@@ -151,19 +151,19 @@ namespace Paperwork.Library
         /// <returns></returns>
         public string ToXml()
         {
-            string str = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name);
+            string str = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
 
             str += !string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             // Boolean flags are written as "X" when set, and as an empty element when not set.
             str += IsComplex ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>";
             str += IsTable ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>";
-            str += !string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", Default) : "<DEFAULTVALUE/>";
+            str += !string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", ExFunction.xmlFree(Default)) : "<DEFAULTVALUE/>";
             str += !string.IsNullOrEmpty(ParamType) ? string.Format("<PARAMTYPE>{0}</PARAMTYPE>", ParamType) : "<PARAMTYPE/>";
 
             str += !string.IsNullOrEmpty(DataType) ? string.Format("<INTTYPE>{0}</INTTYPE>", DataType) : "<INTTYPE/>";
 
             str += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
+            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)) : "<LABEL/>";
             str += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             str += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             str += !string.IsNullOrEmpty(PassbyValue) ? string.Format("<PASSBYVALUE>{0}</PASSBYVALUE>", PassbyValue) : "<PASSBYVALUE/>";
