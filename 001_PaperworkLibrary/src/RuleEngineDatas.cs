@@ -103,10 +103,9 @@ namespace Paperwork.Library
             switch (VarType)
             {
                 case "string":
-                    // The string case writes the backing field directly, so no VarDisplayValue
-                    // change event is raised for the quoted form. The only event comes from the
-                    // raw assignment above.
-                    _VarDisplayValue = string.Format("\"{0}\"",VarValue);
+                    // The string case sets VarDisplayValue to the quoted form, which raises its
+                    // own change event after the raw assignment above.
+                    VarDisplayValue = string.Format("\"{0}\"",VarValue);
                     break;
                 // int, double and bool values are shown unchanged and unquoted.
                 case "int":
