@@ -54,7 +54,7 @@ namespace Paperwork.Library
                         Value = value.ToString();
                         break;
                     case "P":
-                        Value = value.ToString();
+                        Value = Convert.ToString(value, CultureInfo.InvariantCulture);
                         break;
                 }
 
@@ -80,7 +80,7 @@ namespace Paperwork.Library
                     case "I":
                         return Convert.ToInt32(Value);
                     case "P":
-                        return Convert.ToDouble(Value);
+                        return Convert.ToDouble(Value, CultureInfo.InvariantCulture);
                 }
             }
             return this.Value;
@@ -122,14 +122,14 @@ namespace Paperwork.Library
             xml.Append(!string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>");
             xml.Append(IsComplex ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>");
             xml.Append(IsTable ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>");
-            xml.Append(!string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", Default) : "<DEFAULTVALUE/>");
+            xml.Append(!string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", ExFunction.xmlFree(Default)) : "<DEFAULTVALUE/>");
             xml.Append(!string.IsNullOrEmpty(ParamType) ? string.Format("<PARAMTYPE>{0}</PARAMTYPE>", ParamType) : "<PARAMTYPE/>");
             xml.Append(!string.IsNullOrEmpty(DataType) ? string.Format("<INTTYPE>{0}</INTTYPE>", DataType) : "<INTTYPE/>");
             xml.Append(!string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>");
             xml.Append(!string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>");
             xml.Append(!string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>");
             xml.Append(!string.IsNullOrEmpty(PassbyValue) ? string.Format("<PASSBYVALUE>{0}</PASSBYVALUE>", PassbyValue) : "<PASSBYVALUE/>");
-            xml.Append(!string.IsNullOrEmpty(Label) ? string.Format("<SHORTTEXT>{0}</SHORTTEXT>", Label) : "<SHORTTEXT/>");
+            xml.Append(!string.IsNullOrEmpty(Label) ? string.Format("<SHORTTEXT>{0}</SHORTTEXT>", ExFunction.xmlFree(Label)) : "<SHORTTEXT/>");
             xml.Append(!string.IsNullOrEmpty(Value) ? string.Format("<VL>{0}</VL>", GetValue(ExFunction.xmlFree(Value))) : "<VL/>");
             xml.Append(!string.IsNullOrEmpty(Target) ? string.Format("<TARGET>{0}</TARGET>", Target) : "<TARGET/>");
 
@@ -367,7 +367,7 @@ namespace Paperwork.Library
                     case "I":
                         return Convert.ToInt32(tf.Value);
                     case "P":
-                        return Convert.ToDouble(tf.Value);
+                        return Convert.ToDouble(tf.Value, CultureInfo.InvariantCulture);
                     default:
                         return tf.Value;
                 }
