@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace Paperwork.Library
@@ -137,10 +138,10 @@ namespace Paperwork.Library
                     case "N":
                         return val.ToString().Trim();
                     case "D":
-                        // Any eight-character text is assumed to be yyyyMMdd already. Anything
+                        // Eight digits are assumed to be yyyyMMdd already. Anything
                         // else is parsed with the current culture, for example "05.03.2021" gives
                         // "20210305" under a day-first culture.
-                        if (val.Length == 8)
+                        if (val.Length == 8 && val.All(char.IsDigit))
                             return val;
                         return DateTime.Parse(val).ToString("yyyyMMdd");
                     case "T":
