@@ -5,8 +5,8 @@ using System.Linq;
 namespace Paperwork.Library
 {
     /// <summary>
-    /// Two signatures are equal exactly when their XOR-combined hashes of column names and data
-    /// types match. An empty column list gives 0.
+    /// Two signatures are equal exactly when their combined hashes of column names and data
+    /// types, taken in column-name order, match. An empty column list gives 0.
     /// </summary>
     internal class TypeSignature : IEquatable<TypeSignature>
     {
@@ -19,7 +19,7 @@ namespace Paperwork.Library
             // A null ColumnName or DataType throws here.
             foreach (var column in columns.OrderBy(p => p.ColumnName))
             {
-                this.hashCode ^= column.ColumnName.GetHashCode() ^ column.DataType.GetHashCode();
+                this.hashCode = unchecked((this.hashCode * 31) + ((column.ColumnName.GetHashCode() * 397) ^ column.DataType.GetHashCode()));
             }
         }
 
