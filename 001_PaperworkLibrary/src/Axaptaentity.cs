@@ -71,18 +71,18 @@ namespace Paperwork.Library
         }
 
         /// <summary>
-        /// Only Value goes through ExFunction.xmlFree. The name, label and the other metadata are
-        /// inserted as they stand and must not contain markup characters. The order of the child
+        /// Name, label and Value go through ExFunction.xmlFree. The other metadata are inserted
+        /// as they stand and must not contain markup characters. The order of the child
         /// tags is fixed by this method.
         /// </summary>
         public string ToXml()
         {
             string XmlStr = "<FIELD>";
-            XmlStr += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name);
+            XmlStr += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
             XmlStr += string.IsNullOrEmpty(Structure) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure);
             XmlStr += string.IsNullOrEmpty(DataType) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             XmlStr += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            XmlStr += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
+            XmlStr += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)) : "<LABEL/>";
             XmlStr += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             XmlStr += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             XmlStr += string.IsNullOrEmpty(Value) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value));
@@ -187,15 +187,15 @@ namespace Paperwork.Library
         public List<GridHeader> Headers { get { return GetHeaders(); } }
         public string ToXml()
         {
-            string XmlStr = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name);
+            string XmlStr = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
             XmlStr += !string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             XmlStr += IsComplex ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>";
             XmlStr += IsTable ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>";
-            XmlStr += !string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", Default) : "<DEFAULTVALUE/>";
+            XmlStr += !string.IsNullOrEmpty(Default) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", ExFunction.xmlFree(Default)) : "<DEFAULTVALUE/>";
             XmlStr += !string.IsNullOrEmpty(ParamType) ? string.Format("<PARAMTYPE>{0}</PARAMTYPE>", ParamType) : "<PARAMTYPE/>";
             XmlStr += !string.IsNullOrEmpty(DataType) ? string.Format("<INTTYPE>{0}</INTTYPE>", DataType) : "<INTTYPE/>";
             XmlStr += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            XmlStr += !string.IsNullOrEmpty(Label)  ? string.Format("<LABEL>{0}</LABEL>", Label) :  "<LABEL/>";
+            XmlStr += !string.IsNullOrEmpty(Label)  ? string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)) :  "<LABEL/>";
             XmlStr += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             XmlStr += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             XmlStr += !string.IsNullOrEmpty(PassbyValue) ? string.Format("<PASSBYVALUE>{0}</PASSBYVALUE>", PassbyValue) : "<PASSBYVALUE/>";
@@ -771,19 +771,19 @@ namespace Paperwork.Library
 
         /// <summary>
         /// Uses its own tag names (NAME, DATATYPE, MAXLEN, ...), so its output is not
-        /// interchangeable with AxaptaFields.ToXml. Only Value is escaped, through
+        /// interchangeable with AxaptaFields.ToXml. Name, Value and Label are escaped, through
         /// ExFunction.xmlFree.
         /// </summary>
         public string ToXml()
         {
             StringBuilder XmlStr = new StringBuilder();
             XmlStr.Append("<FIELD>");
-            XmlStr.Append(string.Format("<NAME>{0}</NAME>", Name));
+            XmlStr.Append(string.Format("<NAME>{0}</NAME>", Name != null ? ExFunction.xmlFree(Name) : Name));
             XmlStr.Append(string.IsNullOrEmpty(DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", DataType));
             XmlStr.Append(!string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", MaxLength) : "<MAXLEN/>");
             XmlStr.Append(!string.IsNullOrEmpty(MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", MaxDecimal) : "<DECIMALSIZE/>");
             XmlStr.Append(string.IsNullOrEmpty(Value) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value)));
-            XmlStr.Append(string.IsNullOrEmpty(Label) ? "<LABEL/>" : string.Format("<LABEL>{0}</LABEL>", Label));
+            XmlStr.Append(string.IsNullOrEmpty(Label) ? "<LABEL/>" : string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)));
             XmlStr.Append(string.IsNullOrEmpty(Target) ? "<TARGET/>" : string.Format("<TARGET>{0}</TARGET>", Target));
             XmlStr.Append(string.IsNullOrEmpty(Length) ? "<LENGTH/>" : string.Format("<LENGTH>{0}</LENGTH>", Length));
             XmlStr.Append(string.IsNullOrEmpty(Structure) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure));

@@ -264,23 +264,23 @@ namespace Paperwork.Library
         public string ToXml()
         {
             StringBuilder xml = new StringBuilder();
-            xml.Append(String.Format("<PARAMETER><NAME>{0}</NAME>", Name));
+            xml.Append(String.Format("<PARAMETER><NAME>{0}</NAME>", Name != null ? ExFunction.xmlFree(Name) : Name));
             xml.Append(String.Format("<COMPLEX>{0}</COMPLEX>", IsComplex ? "True" : "False"));
             xml.Append(String.Format("<TABLE>{0}</TABLE>", IsTable ? "True" : "False"));
             // DEFAULT is written twice, here and again after TARGET, so a reader taking the first
             // or the last gets the same text.
-            xml.Append(!string.IsNullOrEmpty(Default) ? String.Format("<DEFAULT>{0}</DEFAULT>", Default) : "<DEFAULT/>"); ;
+            xml.Append(!string.IsNullOrEmpty(Default) ? String.Format("<DEFAULT>{0}</DEFAULT>", ExFunction.xmlFree(Default)) : "<DEFAULT/>"); ;
             xml.Append(!string.IsNullOrEmpty(ParamType) ? String.Format("<PARAMTYPE>{0}</PARAMTYPE>", ParamType) : "<PARAMTYPE/>");
             xml.Append(!string.IsNullOrEmpty(DataType) ? String.Format("<DATATYPE>{0}</DATATYPE>", DataType) : "<DATATYPE/>");
             // MAXLEN and DECIMALSIZE are written empty as an open and close pair, not as a
             // self-closing tag like the others.
             xml.Append(!string.IsNullOrEmpty(MaxLength) ? String.Format("<MAXLEN>{0}</MAXLEN>", MaxLength) : "<MAXLEN></MAXLEN>");
             xml.Append(!string.IsNullOrEmpty(MaxDecimal) ? String.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", MaxDecimal) : "<DECIMALSIZE></DECIMALSIZE>");
-            xml.Append(!string.IsNullOrEmpty(Label) ? String.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>");
+            xml.Append(!string.IsNullOrEmpty(Label) ? String.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)) : "<LABEL/>");
             xml.Append(!string.IsNullOrEmpty(Value) ? String.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value)) : "<VALUE/>");
             xml.Append(!string.IsNullOrEmpty(PassbyValue) ? String.Format("<PASSBYVALUE>{0}</PASSBYVALUE>", PassbyValue) : "<PASSBYVALUE/>");
             xml.Append(!string.IsNullOrEmpty(Target) ? String.Format("<TARGET>{0}</TARGET>", Target) : "<TARGET/>");
-            xml.Append(!string.IsNullOrEmpty(Default) ? String.Format("<DEFAULT>{0}</DEFAULT>", Default) : "<DEFAULT/>");
+            xml.Append(!string.IsNullOrEmpty(Default) ? String.Format("<DEFAULT>{0}</DEFAULT>", ExFunction.xmlFree(Default)) : "<DEFAULT/>");
             xml.Append(!string.IsNullOrEmpty(Structure) ? String.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>");
             xml.Append("<OPTIONS></OPTIONS>");
             // A complex element's FIELDS block comes before TABLEDATA, and both can appear when

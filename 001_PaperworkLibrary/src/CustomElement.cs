@@ -92,14 +92,14 @@ namespace Paperwork.Library
         {
             StringBuilder xml = new StringBuilder();
 
-            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name));
+            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name?.xmlFree()));
             // Same flag style as the long format: "X" when set, an empty tag otherwise.
             xml.Append((IsTable) ? "<TABLE>X</TABLE>" : "<TABLE/>");
-            xml.Append((!string.IsNullOrEmpty(Default)) ? string.Format("<DVL>{0}</DVL>", Default) : "<DVL/>");
+            xml.Append((!string.IsNullOrEmpty(Default)) ? string.Format("<DVL>{0}</DVL>", Default.xmlFree()) : "<DVL/>");
             xml.Append((!string.IsNullOrEmpty(ParamType)) ? string.Format("<PT>{0}</PT>", ParamType) : "<PT/>");
             xml.Append((!string.IsNullOrEmpty(DataType)) ? string.Format("<DT>{0}</DT>", DataType) : "<DT/>");
             xml.Append((!string.IsNullOrEmpty(Length)) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>");
-            xml.Append((!string.IsNullOrEmpty(Label)) ? string.Format("<LB>{0}</LB>", Label) : "<LB/>");
+            xml.Append((!string.IsNullOrEmpty(Label)) ? string.Format("<LB>{0}</LB>", Label.xmlFree()) : "<LB/>");
             xml.Append((!string.IsNullOrEmpty(Value)) ? string.Format("<VL>{0}</VL>", Value.xmlFree()) : "<VL/>");
 
             if (Detail.Count > 0) {

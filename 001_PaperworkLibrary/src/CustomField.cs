@@ -33,7 +33,7 @@ namespace Paperwork.Library
         public string ToXml(bool OnlyData = false)
         {
             StringBuilder xml = new StringBuilder();
-            xml.Append(string.Format("<FN>{0}</FN>", Name));
+            xml.Append(string.Format("<FN>{0}</FN>", Name?.xmlFree()));
 
             if (!OnlyData)
             {
@@ -42,7 +42,7 @@ namespace Paperwork.Library
             }
 
 
-            // Only Value is escaped; Name and Length go out raw.
+            // Name and Value are escaped; Length goes out raw.
             xml.Append((string.IsNullOrEmpty(Value)) ? "<VL/>" : string.Format("<VL>{0}</VL>", Value.xmlFree()));
 
             return xml.ToString();

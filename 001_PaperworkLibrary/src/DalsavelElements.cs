@@ -115,16 +115,16 @@ namespace Paperwork.Library
 
         public string ToXml()
         {
-            string process = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name);
+            string process = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", string.IsNullOrEmpty(Name) ? Name : Name.xmlFree());
             process += (!string.IsNullOrEmpty(Structure)) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             // Flags serialize as "X" when set and as an empty tag otherwise.
             process += (IsComplex) ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>";
             process += (IsTable) ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>";
-            process += (!string.IsNullOrEmpty(Default)) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", Default) : "<DEFAULTVALUE/>";
+            process += (!string.IsNullOrEmpty(Default)) ? string.Format("<DEFAULTVALUE>{0}</DEFAULTVALUE>", Default.xmlFree()) : "<DEFAULTVALUE/>";
             process += (!string.IsNullOrEmpty(ParamType)) ? string.Format("<PARAMTYPE>{0}</PARAMTYPE>", ParamType) : "<PARAMTYPE/>";
             process += (!string.IsNullOrEmpty(DataType)) ? string.Format("<INTTYPE>{0}</INTTYPE>", DataType) : "<INTTYPE/>";
             process += (!string.IsNullOrEmpty(Length)) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            process += (!string.IsNullOrEmpty(Label)) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
+            process += (!string.IsNullOrEmpty(Label)) ? string.Format("<LABEL>{0}</LABEL>", Label.xmlFree()) : "<LABEL/>";
             process += (!string.IsNullOrEmpty(MaxLength)) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             process += (!string.IsNullOrEmpty(MaxDecimal)) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
             process += (!string.IsNullOrEmpty(PassbyValue)) ? string.Format("<PASSBYVALUE>{0}</PASSBYVALUE>", PassbyValue) : "<PASSBYVALUE/>";

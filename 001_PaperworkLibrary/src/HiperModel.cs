@@ -156,15 +156,15 @@ return Value;
         public string ToXml()
         {
             string result = "";
-            result += $"<PARAMETER><NAME>{Name}</NAME>";
+            result += $"<PARAMETER><NAME>{Name?.xmlFree()}</NAME>";
             result += $"<COMPLEX>{(IsComplex == true ? "true" : "false")}</COMPLEX>";
             result += $"<TABLE>{(IsTable == true ? "true" : "false")}</TABLE>";
-            result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default}</DEFAULT>" : "<DEFAULT/>";
+            result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default.xmlFree()}</DEFAULT>" : "<DEFAULT/>";
             result += !string.IsNullOrEmpty(ParamType) ? $"<PARAMTYPE>{ParamType}</PARAMTYPE>" : "<PARAMTYPE/>";
             result += !string.IsNullOrEmpty(DataType) ? $"<DATATYPE>{DataType}</DATATYPE>" : "<DATATYPE/>";
             result += !string.IsNullOrEmpty(MaxLength) ? $"<MAXLEN>{MaxLength}</MAXLEN>" : "<MAXLEN/>";
             result += !string.IsNullOrEmpty(MaxDecimal) ? $"<DECIMALSIZE>{MaxDecimal}</DECIMALSIZE>" : "<DECIMALSIZE/>";
-            result += !string.IsNullOrEmpty(Label) ? $"<LABEL>{Label}</LABEL>" : "<LABEL/>";
+            result += !string.IsNullOrEmpty(Label) ? $"<LABEL>{Label.xmlFree()}</LABEL>" : "<LABEL/>";
             // Value passes through xmlFree before it is embedded.
             result += !string.IsNullOrEmpty(Value) ? $"<VALUE>{Value.xmlFree()}</VALUE>" : "<VALUE/>";
             result += $"<OPTIONS></OPTIONS>";

@@ -133,15 +133,15 @@ namespace Paperwork.Library
     public string ToXml()
     {
       StringBuilder rxml = new StringBuilder();
-      rxml.Append(string.Format("<PARAMETER><NAME>{0}</NAME>", this.Name));
+      rxml.Append(string.Format("<PARAMETER><NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name));
       rxml.Append(string.Format("<COMPLEX>{0}</COMPLEX>", this.IsComplex ? "True" : "False"));
       rxml.Append(string.Format("<TABLE>{0}</TABLE>", this.IsTable ? "True" : "False"));
-      rxml.Append(!string.IsNullOrEmpty(this.Default) ? string.Format("<DEFAULT>{0}</DEFAULT>", this.Default) : "<DEFAULT/>");
+      rxml.Append(!string.IsNullOrEmpty(this.Default) ? string.Format("<DEFAULT>{0}</DEFAULT>", ExFunction.xmlFree(this.Default)) : "<DEFAULT/>");
       rxml.Append(!string.IsNullOrEmpty(this.ParamType) ? string.Format("<PARAMTYPE>{0}</PARAMTYPE>", this.ParamType) : "<PARAMTYPE/>");
       rxml.Append(!string.IsNullOrEmpty(this.DataType) ? string.Format("<DATATYPE>{0}</DATATYPE>", this.DataType) : "<DATATYPE/>");
       rxml.Append(!string.IsNullOrEmpty(this.MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", this.MaxLength) : "<MAXLEN></MAXLEN>");
       rxml.Append(!string.IsNullOrEmpty(this.MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", this.MaxDecimal) : "<DECIMALSIZE></DECIMALSIZE>");
-      rxml.Append(!string.IsNullOrEmpty(this.Label) ? string.Format("<LABEL>{0}</LABEL>", this.Label) : "<LABEL/>");
+      rxml.Append(!string.IsNullOrEmpty(this.Label) ? string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(this.Label)) : "<LABEL/>");
       rxml.Append(!string.IsNullOrEmpty(this.Value) ? string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(this.Value)) : "<VALUE/>");
       rxml.Append("<OPTIONS></OPTIONS>");
       if (this.IsComplex)

@@ -135,14 +135,14 @@ namespace Paperwork.Library
 
     }
     /// <summary>
-    /// Only Value goes through ExFunction.xmlFree. Name, DataType and the sizes are written as they
+    /// Name and Value go through ExFunction.xmlFree. DataType and the sizes are written as they
     /// are.
     /// </summary>
     public string ToXml()
     {
       System.Text.StringBuilder rxml = new System.Text.StringBuilder();
       rxml.Append("<FIELD>");
-      rxml.Append(string.Format("<NAME>{0}</NAME>", this.Name));
+      rxml.Append(string.Format("<NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name));
       rxml.Append(string.IsNullOrEmpty(this.DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", this.DataType));
       rxml.Append(!string.IsNullOrEmpty(this.MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", this.MaxLength) : "<MAXLEN></MAXLEN>");
       rxml.Append(!string.IsNullOrEmpty(this.MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", this.MaxDecimal) : "<DECIMALSIZE></DECIMALSIZE>");

@@ -74,18 +74,18 @@ namespace Paperwork.Library
 
     }
     /// <summary>
-    /// Tag order is NAME, DATATYPE, MAXLEN, DECIMALSIZE, VALUE, LABEL. Only Value goes through
-    /// xmlFree.
+    /// Tag order is NAME, DATATYPE, MAXLEN, DECIMALSIZE, VALUE, LABEL. Name, Value and Label go
+    /// through xmlFree.
     /// </summary>
     public string ToXml()
     {
       string rxml = "<FIELD>";
-      rxml += string.Format("<NAME>{0}</NAME>", this.Name);
+      rxml += string.Format("<NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name);
       rxml += string.IsNullOrEmpty(this.DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", this.DataType);
       rxml += !string.IsNullOrEmpty(this.MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", this.MaxLength) : "<MAXLEN/>";
       rxml += !string.IsNullOrEmpty(this.MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", this.MaxDecimal) : "<DECIMALSIZE/>";
       rxml += string.IsNullOrEmpty(this.Value) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(this.Value));
-      rxml += string.IsNullOrEmpty(this.Label) ? "<LABEL/>" : string.Format("<LABEL>{0}</LABEL>", this.Label);
+      rxml += string.IsNullOrEmpty(this.Label) ? "<LABEL/>" : string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(this.Label));
       rxml += "</FIELD>";
       return rxml;
     }

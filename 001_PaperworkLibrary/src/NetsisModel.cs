@@ -168,17 +168,17 @@ namespace Paperwork.Library
 
         /// <summary>
         /// Writes a FIELD element in a fixed tag order. Empty properties become self-closing tags,
-        /// and only Value goes through xmlFree.
+        /// and Name, Value and Label go through xmlFree.
         /// </summary>
         public string ToXml()
         {
             string result = $"<FIELD>";
-            result += $"<NAME>{Name}</NAME>";
+            result += $"<NAME>{Name?.xmlFree()}</NAME>";
             result += string.IsNullOrEmpty(DataType) ? $"<DATATYPE/>" : $"<DATATYPE>{DataType}</DATATYPE>";
             result += !string.IsNullOrEmpty(MaxLength) ? $"<MAXLEN>{MaxLength}</MAXLEN>" : "<MAXLEN/>";
             result += !string.IsNullOrEmpty(MaxDecimal) ? $"<DECIMALSIZE>{MaxDecimal}</DECIMALSIZE>" : "<DECIMALSIZE/>";
             result += string.IsNullOrEmpty(Value) ? $"<VALUE/>" : $"<VALUE>{Value.xmlFree()}</VALUE>";
-            result += string.IsNullOrEmpty(Label) ? $"<LABEL/>" : $"<LABEL>{Label}</LABEL>";
+            result += string.IsNullOrEmpty(Label) ? $"<LABEL/>" : $"<LABEL>{Label.xmlFree()}</LABEL>";
             result += "</FIELD>";
 
 
@@ -334,15 +334,15 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string result = "";
-            result += $"<PARAMETER><NAME>{Name}</NAME>";
+            result += $"<PARAMETER><NAME>{Name?.xmlFree()}</NAME>";
             result += $"<COMPLEX>{(IsComplex == true? "true" : "false")}</COMPLEX>";
             result += $"<TABLE>{(IsTable == true ? "true" : "false")}</TABLE>";
-            result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default}</DEFAULT>" : "<DEFAULT/>";
+            result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default.xmlFree()}</DEFAULT>" : "<DEFAULT/>";
             result += !string.IsNullOrEmpty(ParamType) ? $"<PARAMTYPE>{ParamType}</PARAMTYPE>" : "<PARAMTYPE/>";
             result += !string.IsNullOrEmpty(DataType) ? $"<DATATYPE>{DataType}</DATATYPE>" : "<DATATYPE/>";
             result += !string.IsNullOrEmpty(MaxLength) ? $"<MAXLEN>{MaxLength}</MAXLEN>" : "<MAXLEN/>";
             result += !string.IsNullOrEmpty(MaxDecimal) ? $"<DECIMALSIZE>{MaxDecimal}</DECIMALSIZE>" : "<DECIMALSIZE/>";
-            result += !string.IsNullOrEmpty(Label) ? $"<LABEL>{Label}</LABEL>" : "<LABEL/>";
+            result += !string.IsNullOrEmpty(Label) ? $"<LABEL>{Label.xmlFree()}</LABEL>" : "<LABEL/>";
             result += !string.IsNullOrEmpty(Value) ? $"<VALUE>{Value.xmlFree()}</VALUE>" : "<VALUE/>";
             result += $"<OPTIONS></OPTIONS>";
             // FIELDS is written only for a non-table parameter that has at least one detail.

@@ -132,7 +132,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string str = "<FIELD>";
-            str += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name);
+            str += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
 
             // An empty optional part is still written, as a self-closing element, so the receiver
             // always sees the same set of tags.
@@ -140,10 +140,10 @@ namespace Paperwork.Library
 
             str += string.IsNullOrEmpty(DataType) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             str += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
-            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", Label) : "<LABEL/>";
+            str += !string.IsNullOrEmpty(Label) ? string.Format("<LABEL>{0}</LABEL>", ExFunction.xmlFree(Label)) : "<LABEL/>";
             str += !string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXVAL>{0}</MAXVAL>", MaxLength) : "<MAXVAL/>";
             str += !string.IsNullOrEmpty(MaxDecimal) ? string.Format("<MAXDEC>{0}</MAXDEC>", MaxDecimal) : "<MAXDEC/>";
-            // Only Value is passed through ExFunction.xmlFree. Name, Label and the other parts are
+            // Name, Label and Value are passed through ExFunction.xmlFree; the other parts are
             // inserted as they stand.
             str += string.IsNullOrEmpty(Value) ? "<VALUE/>" : string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value));
             str += "</FIELD>";
