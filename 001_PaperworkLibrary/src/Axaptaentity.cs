@@ -150,13 +150,12 @@ namespace Paperwork.Library
         }
 
         /// <summary>
-        /// Unlike AxaptaFields.GetValue, an empty Value is not mapped to null here, so with a
-        /// numeric or date code "" reaches the parse call and throws FormatException. Unknown codes
-        /// return the raw text.
+        /// Unlike AxaptaFields.GetValue, an empty Value is returned as "" here, not mapped to
+        /// null. Unknown codes return the raw text.
         /// </summary>
         public object GetValue()
         {
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
                 switch (DataType)
                 {

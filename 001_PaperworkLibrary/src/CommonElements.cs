@@ -122,7 +122,7 @@ namespace Paperwork.Library
         //Get Value automatically convert value to defined data type
         public object GetValue()
         {
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
                 switch (DataType)
                 {

@@ -53,7 +53,7 @@ namespace Paperwork.Library
 
         public Object GetValue()
         {
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
                 switch (DataType)
                 {
@@ -67,7 +67,6 @@ namespace Paperwork.Library
                     case "T":
                         return TimeSpan.ParseExact(Value, "hhmmss", null);
                     case "I":
-                        // An empty, non-null Value throws here and in the D, T and P cases.
                         return Convert.ToInt32(Value);
                     case "P":
                         return Convert.ToDouble(Value);

@@ -63,13 +63,9 @@ namespace Paperwork.Library
             }
         }
 
-        /// <summary>
-        /// Unlike DalsavelFields, an empty but non-null Value is still parsed and throws for
-        /// numeric, date and time codes.
-        /// </summary>
         public Object GetValue()
         {
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
                 switch (DataType)
                 {

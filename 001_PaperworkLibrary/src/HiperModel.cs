@@ -92,7 +92,7 @@ namespace Paperwork.Library
         public object GetValue()
         {
             
-            if (Value!=null)
+            if (!string.IsNullOrEmpty(Value))
             {
 
                 switch (DataType)

@@ -82,11 +82,11 @@ namespace Paperwork.Library
     }
     /// <summary>
     /// An 8-character date is read as a date only. Anything else must match the 14-character form.
-    /// A null Value is returned as null, and any DataType with no case returns the raw string.
+    /// A null or empty Value is returned as it is, and any DataType with no case returns the raw string.
     /// </summary>
     public object GetValue()
     {
-      if (this.Value != null)
+      if (!string.IsNullOrEmpty(this.Value))
         switch (this.DataType)
         {
           case "string":

@@ -266,13 +266,13 @@ namespace Paperwork.Library
         }
 
         /// <summary>
-        /// Parses Value by DataType using the formats SetValue writes. A null Value, or an
-        /// unmatched DataType, returns the stored text as is.
+        /// Parses Value by DataType using the formats SetValue writes. A null or empty Value,
+        /// or an unmatched DataType, returns the stored text as is.
         /// </summary>
         public object GetValue()
         {
 
-            if (Value != null)
+            if (!string.IsNullOrEmpty(Value))
             {
 
                 switch (DataType)

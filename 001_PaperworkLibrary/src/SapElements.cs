@@ -64,7 +64,7 @@ namespace Paperwork.Library
 
         public Object GetValue()
         {
-            if (this.Value != null)
+            if (!string.IsNullOrEmpty(this.Value))
             {
                 Value = Value.Trim();
                 switch (this.DataType)
