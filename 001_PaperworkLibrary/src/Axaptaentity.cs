@@ -460,7 +460,7 @@ namespace Paperwork.Library
                 switch (ExFields.DataType)
                 {
                     case "C":
-                        return ExFields.Value.ToString();
+                        return ExFields.Value?.ToString();
                     case "N":
                         return Convert.ToDouble(ExFields.Value);
                     case "D":

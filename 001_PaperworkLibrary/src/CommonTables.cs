@@ -75,7 +75,7 @@ namespace Paperwork.Library
                 {
                     // Set Value automatically convert if it is required for the element data type 
                     case "string":
-                        return f.Value.ToString();
+                        return f.Value?.ToString();
                     case "Double":
                         return Convert.ToDouble(f.Value);
                     case "Datetime":

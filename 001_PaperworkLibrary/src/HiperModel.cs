@@ -455,7 +455,7 @@ return Value;
                 switch (field.DataType)
                 {
                     case "string":
-                        return field.Value.ToString();
+                        return field.Value?.ToString();
                        
                     case "Double":
                         return Convert.ToDouble(field.Value);

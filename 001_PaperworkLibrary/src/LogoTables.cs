@@ -59,7 +59,7 @@ namespace Paperwork.Library
     }
     /// <summary>
     /// Returns null when the name is not found. For a found field with a null Value, the "string"
-    /// and date cases throw.
+    /// case returns null and the date cases throw.
     /// </summary>
     public object GetValue(string fieldName)
     {
@@ -69,7 +69,7 @@ namespace Paperwork.Library
         switch (sp.DataType)
         {
           case "string":
-            return sp.Value.ToString();
+            return sp.Value?.ToString();
           case "Double":
             return Convert.ToDouble(sp.Value);
           case "Datetime":

@@ -81,7 +81,7 @@ namespace Paperwork.Library
                 switch (field.DataType)
                 {
                     case "string":
-                        return field.Value.ToString();
+                        return field.Value?.ToString();
                     case "Double":
                         return Convert.ToDouble(field.Value);
                     case "DateTime":

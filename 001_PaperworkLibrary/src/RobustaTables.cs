@@ -73,7 +73,7 @@ namespace Paperwork.Library
                 switch (field.DataType)
                 {
                     case "C":
-                        return field.Value.ToString();
+                        return field.Value?.ToString();
                     case "N":
                         // Parsing uses the current culture.
                         return Convert.ToDouble(field.Value);

@@ -357,9 +357,9 @@ namespace Paperwork.Library
                 switch (field.DataType)
                 {
                     case "C":
-                        return tf.Value.ToString();
+                        return tf.Value?.ToString();
                     case "N":
-                        return tf.Value.ToString();
+                        return tf.Value?.ToString();
                     case "D":
                         return DateTime.ParseExact(tf.Value, "yyyyMMdd", null);
                     case "T":
