@@ -88,21 +88,21 @@ namespace Paperwork.Library
                     case "Double":
                         Value = value.ToString();
                         break;
-                    // The cast throws InvalidCastException when a Date element is given anything
-                    // but a DateTime, including a date already in text form.
+                    // A date already in text form is stored as it is; any other non-DateTime value
+                    // throws InvalidCastException.
                     case "Date":
-                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "Datetime":
-                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     case "DateTime":
-                        Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
                         break;
                     // "hhmmss" on a TimeSpan writes the hours part only, so 1 day 2:03:04 is
                     // stored as "020304" and the days are dropped.
                     case "Time":
-                        Value = ((TimeSpan)value).ToString("hhmmss");
+                        Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
                         break;
                     case "integer":
                     case "int":

@@ -43,12 +43,12 @@ namespace Paperwork.Library
                         Value = value.ToString();
                         break;
                     case "D":
-                        Value = ((DateTime)value).ToString("yyyyMMdd");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMdd");
                         break;
                     case "T":
                         // Days in the TimeSpan are dropped by "hh"; a cast from anything but
                         // TimeSpan throws.
-                        Value = ((TimeSpan)value).ToString("hhmmss");
+                        Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
                         break;
                     case "I":
                         Value = value.ToString();

@@ -38,7 +38,7 @@ namespace Paperwork.Library
 
         /// <summary>
         /// Converts a typed value to the wire text chosen by DataType. The DateTime and Time cases
-        /// require the object to be a DateTime or TimeSpan, or the cast throws.
+        /// store text as it is, and otherwise require a DateTime or TimeSpan, or the cast throws.
         /// </summary>
         public void SetValue(object value)
         {

@@ -50,16 +50,16 @@ namespace Paperwork.Library
             this.Value = value.ToString();
             break;
           case "Date":
-            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+            this.Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "Datetime":
-            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+            this.Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "DateTime":
-            this.Value = ((DateTime)value).ToString("yyyyMMddHHmmss");
+            this.Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMddHHmmss");
             break;
           case "Time":
-            this.Value = ((TimeSpan)value).ToString("hhmmss");
+            this.Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
             break;
           case "integer":
             this.Value = value.ToString();

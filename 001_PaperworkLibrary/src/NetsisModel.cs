@@ -221,8 +221,8 @@ namespace Paperwork.Library
         public string PassbyValue { get; set; }
 
         /// <summary>
-        /// Converts a typed value to wire text by DataType. A DateTime or TimeSpan must be supplied
-        /// for those types, or the cast throws.
+        /// Converts a typed value to wire text by DataType. Text is stored as it is; otherwise a
+        /// DateTime or TimeSpan must be supplied for those types, or the cast throws.
         /// </summary>
         public void SetValue(object value)
         {
@@ -238,10 +238,10 @@ namespace Paperwork.Library
                         Value = value.ToString();
                         break;
                     case "DateTime":
-                        Value = ((DateTime)value).ToString("yyyyMMdd");
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMdd");
                         break;
                     case "Time":
-                        Value = ((TimeSpan)value).ToString("hhmmss");
+                        Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
                         break;
                     case "Int":
                         Value = value.ToString();

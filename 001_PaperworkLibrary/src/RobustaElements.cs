@@ -88,11 +88,11 @@ namespace Paperwork.Library
                         break;
                     case "D":
                         // A DateTime is stored as yyyyMMdd. A string passed in for a D element, as
-                        // RobustaFunction.SetElement does, throws InvalidCastException here.
-                        Value = ((DateTime)value).ToString("yyyyMMdd");
+                        // RobustaFunction.SetElement does, is stored as it is.
+                        Value = value is string ? (string)value : ((DateTime)value).ToString("yyyyMMdd");
                         break;
                     case "T":
-                        Value = ((TimeSpan)value).ToString("hhmmss");
+                        Value = value is string ? (string)value : ((TimeSpan)value).ToString("hhmmss");
                         break;
                     case "I":
                         Value = value.ToString();

@@ -45,8 +45,7 @@ namespace Paperwork.Library
         /// <returns></returns>
         public bool SetElement(string elementName, string value)
         {
-            // Exceptions are swallowed. A string value sent to a D or T element fails the cast
-            // inside SetValue, and the call then returns false.
+            // Exceptions are swallowed, and the call then returns false.
             try
             {
                 RobustaElements p = GetElement(elementName);
