@@ -340,7 +340,7 @@ namespace Paperwork.Library
                         field.Value = value.ToString();
                         break;
                     case "P":
-                        field.Value = value.ToString();
+                        field.Value = Convert.ToString(value, CultureInfo.InvariantCulture);
                         break;
                 }
             }

@@ -69,7 +69,7 @@ namespace Paperwork.Library
                     Value = value.ToString();
                     break;
                 case "P":
-                    Value = value.ToString();
+                    Value = Convert.ToString(value, CultureInfo.InvariantCulture);
                     break;
 
                 default:
@@ -114,7 +114,7 @@ namespace Paperwork.Library
                     else return null;
                 case "P":
                     if (!string.IsNullOrEmpty(Value))
-                        return Convert.ToDouble(Value);
+                        return Convert.ToDouble(Value, CultureInfo.InvariantCulture);
                     else return null;
                 default:
                     return Value;
