@@ -98,7 +98,7 @@ namespace Paperwork.Library
                     case "N":
                         return val.ToString().Trim();
                     case "D":
-                        if (val.Length == 8)
+                        if (val.Length == 8 && val.All(char.IsDigit))
                             return val;
                         else
                             return DateTime.Parse(val).ToString("yyyyMMdd");
