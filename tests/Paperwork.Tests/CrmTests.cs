@@ -69,6 +69,8 @@ namespace Paperwork.Tests
             e.Attributes["parentaccountid"] = new CrmAttribute { AttributeName = "parentaccountid", AttributeType = AttributeType.String, Targets = new[] { "account" } };
             e.Attributes["industrycode"] = new CrmAttribute { AttributeName = "industrycode", AttributeType = AttributeType.Picklist, Options = new[] { new POptionMetadataStruct { Value = 1 }, new POptionMetadataStruct { Value = 2 } } };
             e.Attributes["name"] = new CrmAttribute { AttributeName = "name", AttributeType = AttributeType.String };
+            e.Attributes["primarycontactid"] = new CrmAttribute { AttributeName = "primarycontactid", AttributeType = AttributeType.Lookup, Targets = new[] { "contact" } };
+            e.Attributes["fax"] = null;
             return e;
         }
 
@@ -86,11 +88,13 @@ namespace Paperwork.Tests
             Assert.True(e.setAttribute("industrycode", new List<int> { 1, 2 }, null));
             Assert.False(e.setAttribute("missing", 1, null));
             Assert.Equal(250, e.getAttribute("numberofemployees"));
+            Assert.True(e.setAttribute("primarycontactid", Id, "contact"));
+            Assert.Null(e.getAttribute("fax"));
 
             var packed = e.Entity();
             Assert.Equal(Id, packed.Id);
             Assert.Equal("account", packed.LogicalName);
-            Assert.Equal(new[] { "industrycode", "numberofemployees", "parentaccountid" }, packed.Fields.Select(f => f.AttributeName).OrderBy(n => n));
+            Assert.Equal(new[] { "industrycode", "numberofemployees", "parentaccountid", "primarycontactid" }, packed.Fields.Select(f => f.AttributeName).OrderBy(n => n));
             Assert.Equal(new object[] { 1, 2 }, packed.getField("industrycode").Values.Select(v => v.Value));
             Assert.Equal("account", packed.getField("parentaccountid").Values.Single().Target);
             Assert.Null(packed.getField("name"));

@@ -53,6 +53,7 @@ namespace Paperwork.Tests
             Set(fn, "Name", "SIPARIS_AL");
             Set(scalar, "Name", "MUSTERI");
             Call(scalar, "SetValue", "M-01");
+            Set(scalar, "Label", "Fiyat & <İskonto>");
             Set(table, "Name", "SATIRLAR");
             Set(table, "IsTable", true);
             var fields = new List<IExFields>();
@@ -77,6 +78,7 @@ namespace Paperwork.Tests
 
             var text = Xml((string)Call(fn, "ToXml")).InnerText;
             Assert.Contains("M-01", text);
+            Assert.Contains("Fiyat & <İskonto>", text);
             Assert.Contains("AD1", text);
             Assert.Contains("KOD2", text);
             Assert.Equal("AD2", Call(table, "GetTableValue", 1, "AD"));
@@ -194,6 +196,42 @@ namespace Paperwork.Tests
             }
             var teslim = ((List<GridHeader>)Get(table, "Headers")).Single(h => h.Name == "TESLIM");
             Assert.Equal(times.Cast<object>(), ((List<TableColumn>)Get(table, "Data")).Select(row => Get(row, "C" + teslim.Index)));
+        }
+
+        // A date given as text through the function is stored as it stands, and an empty value
+        // reads back empty instead of failing to parse.
+        [Theory]
+        [InlineData("Dalsavel", "D")]
+        [InlineData("Robusta", "D")]
+        [InlineData("Sap", "D")]
+        [InlineData("Common", "DateTime")]
+        [InlineData("Logo", "DateTime")]
+        [InlineData("Navision", "DateTime")]
+        [InlineData("Netsis", "DateTime")]
+        public void DateGivenAsTextIsSetAndEmptyReadsEmpty(string family, string code)
+        {
+            object fn = New(family + "Function"), element = New(family + "Elements");
+            Set(element, "Name", "TARIH");
+            Set(element, "DataType", code);
+            Add(fn, "Elements", element);
+            Set(element, "Value", "");
+            Assert.Empty("" + Call(element, "GetValue"));
+            Assert.True((bool)Call(fn, "SetElementValue", "TARIH", "20240305"));
+            Assert.Equal(new DateTime(2024, 3, 5), Call(element, "GetValue"));
+        }
+
+        [Fact, HelperTests.UseCulture("tr-TR")]
+        public void SapPackedValuesAreCultureFree()
+        {
+            var element = new SapElements { DataType = "P" };
+            element.SetValue(1.5);
+            Assert.Equal("1.5", element.Value);
+            Assert.Equal(1.5, element.GetValue());
+            var row = new SapTables();
+            row.Detail.Add(new SapTableFields { Name = "NETWR", DataType = "P" });
+            row.SetValue("NETWR", 2.25);
+            Assert.Equal("2.25", row.Detail[0].Value);
+            Assert.Equal(2.25, row.GetValue("NETWR"));
         }
 
         // Fault 3: SetValue(null) assigned the parameter instead of Value, so the old value stayed.
