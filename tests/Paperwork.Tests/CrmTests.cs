@@ -30,7 +30,7 @@ namespace Paperwork.Tests
             Assert.Null(ent.getField("name").Values[0].Target);
             Assert.Null(ent.getValue("parentaccountid"));
 
-            // Fault 6: each value left an unclosed <FIELDS>, so the payload was not well-formed.
+            // Each value left an unclosed <FIELDS>, so the payload was not well-formed.
             var doc = new XmlDocument();
             doc.LoadXml("<ENTITY>" + ent.ToXml() + "</ENTITY>");
             Assert.Equal(Id.ToString(), doc.SelectSingleNode("ENTITY/GUID").InnerText);
@@ -64,7 +64,7 @@ namespace Paperwork.Tests
         static CrmEntitiy Account()
         {
             var e = new CrmEntitiy { LogicalName = "account", Id = Id };
-            // Fault 7: int bounds, as the metadata gives them, made the (long) unboxing throw.
+            // Int bounds, as the metadata gives them, made the (long) unboxing throw.
             e.Attributes["numberofemployees"] = new CrmAttribute { AttributeName = "numberofemployees", AttributeType = AttributeType.Integer, MinimumValue = 0, MaximumValue = 1000 };
             e.Attributes["parentaccountid"] = new CrmAttribute { AttributeName = "parentaccountid", AttributeType = AttributeType.String, Targets = new[] { "account" } };
             e.Attributes["industrycode"] = new CrmAttribute { AttributeName = "industrycode", AttributeType = AttributeType.Picklist, Options = new[] { new POptionMetadataStruct { Value = 1 }, new POptionMetadataStruct { Value = 2 } } };
@@ -74,7 +74,7 @@ namespace Paperwork.Tests
             return e;
         }
 
-        // Fault 8: Entity() was private, so what setAttribute staged could not be taken out.
+        // Entity() was private, so what setAttribute staged could not be taken out.
         [Fact]
         public void CrmEntitiyStagesCheckedValuesAndPacksThem()
         {
@@ -100,7 +100,7 @@ namespace Paperwork.Tests
             Assert.Null(packed.getField("name"));
         }
 
-        // Fault 8: CrmData.Headers was private and empty, so every row came out blank.
+        // CrmData.Headers was private and empty, so every row came out blank.
         [Fact]
         public void CrmDataGivesRowsUnderItsHeaders()
         {

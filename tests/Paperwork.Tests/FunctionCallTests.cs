@@ -144,7 +144,7 @@ namespace Paperwork.Tests
             Assert.Equal(12, list.Data[1].C2);
         }
 
-        // Fault 2: the time part was written with the 12-hour "hh", so 14:05 came back as 02:05.
+        // The time part was written with the 12-hour "hh", so 14:05 came back as 02:05.
         [Theory]
         [InlineData("Common")]
         [InlineData("Logo")]
@@ -234,7 +234,7 @@ namespace Paperwork.Tests
             Assert.Equal(2.25, row.GetValue("NETWR"));
         }
 
-        // Fault 3: SetValue(null) assigned the parameter instead of Value, so the old value stayed.
+        // SetValue(null) assigned the parameter instead of Value, so the old value stayed.
         [Theory]
         [InlineData("Navision")]
         [InlineData("Netsis")]
@@ -247,7 +247,7 @@ namespace Paperwork.Tests
             Assert.Equal("", Get(element, "Value"));
         }
 
-        // Fault 4: the copy constructors put Length into MaxLength.
+        // The copy constructors put Length into MaxLength.
         [Theory]
         [InlineData("Navision")]
         [InlineData("Netsis")]
@@ -262,7 +262,7 @@ namespace Paperwork.Tests
             Assert.Equal("250", copy.MaxLength);
         }
 
-        // Fault 5: an empty label was written as <Label/>, a filled one as <LABEL>.
+        // An empty label was written as <Label/>, a filled one as <LABEL>.
         [Theory]
         [InlineData("Axapta")]
         [InlineData("Robusta")]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Paperwork.Tests
 {
-    /// One test per fault listed in issues 8 and 12.
+    /// One test per fault found in the library helpers.
     public class HelperFaultTests
     {
         [Fact]

@@ -13,7 +13,7 @@ using Xunit.Sdk;
 
 namespace Paperwork.Tests
 {
-    /// One test per library helper job of issue 8.
+    /// One test per library helper job.
     public class HelperTests
     {
         /// Runs a test under the given culture and puts the thread's culture back afterwards.
