@@ -78,7 +78,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string XmlStr = "<FIELD>";
-            XmlStr += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
+            XmlStr += string.Format("<FIELDNAME>{0}</FIELDNAME>", ExFunction.xmlFree(Name));
             XmlStr += string.IsNullOrEmpty(Structure) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure);
             XmlStr += string.IsNullOrEmpty(DataType) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             XmlStr += !string.IsNullOrEmpty(Length) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";
@@ -186,7 +186,7 @@ namespace Paperwork.Library
         public List<GridHeader> Headers { get { return GetHeaders(); } }
         public string ToXml()
         {
-            string XmlStr = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
+            string XmlStr = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", ExFunction.xmlFree(Name));
             XmlStr += !string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             XmlStr += IsComplex ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>";
             XmlStr += IsTable ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>";
@@ -777,7 +777,7 @@ namespace Paperwork.Library
         {
             StringBuilder XmlStr = new StringBuilder();
             XmlStr.Append("<FIELD>");
-            XmlStr.Append(string.Format("<NAME>{0}</NAME>", Name != null ? ExFunction.xmlFree(Name) : Name));
+            XmlStr.Append(string.Format("<NAME>{0}</NAME>", ExFunction.xmlFree(Name)));
             XmlStr.Append(string.IsNullOrEmpty(DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", DataType));
             XmlStr.Append(!string.IsNullOrEmpty(MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", MaxLength) : "<MAXLEN/>");
             XmlStr.Append(!string.IsNullOrEmpty(MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", MaxDecimal) : "<DECIMALSIZE/>");

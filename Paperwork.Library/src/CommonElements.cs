@@ -264,7 +264,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             StringBuilder xml = new StringBuilder();
-            xml.Append(String.Format("<PARAMETER><NAME>{0}</NAME>", Name != null ? ExFunction.xmlFree(Name) : Name));
+            xml.Append(String.Format("<PARAMETER><NAME>{0}</NAME>", ExFunction.xmlFree(Name)));
             xml.Append(String.Format("<COMPLEX>{0}</COMPLEX>", IsComplex ? "True" : "False"));
             xml.Append(String.Format("<TABLE>{0}</TABLE>", IsTable ? "True" : "False"));
             // DEFAULT is written twice, here and again after TARGET, so a reader taking the first

@@ -91,7 +91,7 @@ namespace Paperwork.Library
         {
             StringBuilder xml = new StringBuilder();
 
-            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name?.xmlFree()));
+            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name.xmlFree()));
             // Same flag style as the long format: "X" when set, an empty tag otherwise.
             xml.Append((IsTable) ? "<TABLE>X</TABLE>" : "<TABLE/>");
             xml.Append((!string.IsNullOrEmpty(Default)) ? string.Format("<DVL>{0}</DVL>", Default.xmlFree()) : "<DVL/>");

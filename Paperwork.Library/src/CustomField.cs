@@ -33,7 +33,7 @@ namespace Paperwork.Library
         public string ToXml(bool OnlyData = false)
         {
             StringBuilder xml = new StringBuilder();
-            xml.Append(string.Format("<FN>{0}</FN>", Name?.xmlFree()));
+            xml.Append(string.Format("<FN>{0}</FN>", Name.xmlFree()));
 
             if (!OnlyData)
             {

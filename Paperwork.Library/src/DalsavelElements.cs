@@ -111,7 +111,7 @@ namespace Paperwork.Library
 
         public string ToXml()
         {
-            string process = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", string.IsNullOrEmpty(Name) ? Name : Name.xmlFree());
+            string process = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name.xmlFree());
             process += (!string.IsNullOrEmpty(Structure)) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             // Flags serialize as "X" when set and as an empty tag otherwise.
             process += (IsComplex) ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>";

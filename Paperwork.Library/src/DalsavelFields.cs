@@ -76,7 +76,7 @@ namespace Paperwork.Library
         {
             // Tag order is fixed; readers of this XML may depend on it.
             var process = "<FIELD>";
-            process += string.Format("<FIELDNAME>{0}</FIELDNAME>", string.IsNullOrEmpty(Name) ? Name : Name.xmlFree());
+            process += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name.xmlFree());
             process += (string.IsNullOrEmpty(Structure)) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure);
             process += (string.IsNullOrEmpty(DataType)) ? "<INTTYPE/>" : string.Format("<INTTYPE>{0}</INTTYPE>", DataType);
             process += (!string.IsNullOrEmpty(Length)) ? string.Format("<LEN>{0}</LEN>", Length) : "<LEN/>";

@@ -33,11 +33,11 @@ namespace Paperwork.Library
 
         /// <summary>
         /// Escapes the five XML special characters. The &amp; is replaced first so the entities
-        /// added afterwards are not escaped again. A null input throws.
+        /// added afterwards are not escaped again. A null input gives null.
         /// </summary>
         public static string xmlFree(string vl)
         {
-            return vl.Replace("&", "&amp;").Replace(">", "&gt;").Replace("<", "&lt;").Replace("'", "&apos;").Replace("\"", "&quot;");
+            return vl?.Replace("&", "&amp;").Replace(">", "&gt;").Replace("<", "&lt;").Replace("'", "&apos;").Replace("\"", "&quot;");
         }
 
     }

@@ -156,7 +156,7 @@ return Value;
         public string ToXml()
         {
             string result = "";
-            result += $"<PARAMETER><NAME>{Name?.xmlFree()}</NAME>";
+            result += $"<PARAMETER><NAME>{Name.xmlFree()}</NAME>";
             result += $"<COMPLEX>{(IsComplex == true ? "true" : "false")}</COMPLEX>";
             result += $"<TABLE>{(IsTable == true ? "true" : "false")}</TABLE>";
             result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default.xmlFree()}</DEFAULT>" : "<DEFAULT/>";

@@ -133,7 +133,7 @@ namespace Paperwork.Library
     public string ToXml()
     {
       StringBuilder rxml = new StringBuilder();
-      rxml.Append(string.Format("<PARAMETER><NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name));
+      rxml.Append(string.Format("<PARAMETER><NAME>{0}</NAME>", ExFunction.xmlFree(this.Name)));
       rxml.Append(string.Format("<COMPLEX>{0}</COMPLEX>", this.IsComplex ? "True" : "False"));
       rxml.Append(string.Format("<TABLE>{0}</TABLE>", this.IsTable ? "True" : "False"));
       rxml.Append(!string.IsNullOrEmpty(this.Default) ? string.Format("<DEFAULT>{0}</DEFAULT>", ExFunction.xmlFree(this.Default)) : "<DEFAULT/>");

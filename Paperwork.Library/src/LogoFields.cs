@@ -142,7 +142,7 @@ namespace Paperwork.Library
     {
       System.Text.StringBuilder rxml = new System.Text.StringBuilder();
       rxml.Append("<FIELD>");
-      rxml.Append(string.Format("<NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name));
+      rxml.Append(string.Format("<NAME>{0}</NAME>", ExFunction.xmlFree(this.Name)));
       rxml.Append(string.IsNullOrEmpty(this.DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", this.DataType));
       rxml.Append(!string.IsNullOrEmpty(this.MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", this.MaxLength) : "<MAXLEN></MAXLEN>");
       rxml.Append(!string.IsNullOrEmpty(this.MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", this.MaxDecimal) : "<DECIMALSIZE></DECIMALSIZE>");

@@ -80,7 +80,7 @@ namespace Paperwork.Library
     public string ToXml()
     {
       string rxml = "<FIELD>";
-      rxml += string.Format("<NAME>{0}</NAME>", this.Name != null ? ExFunction.xmlFree(this.Name) : this.Name);
+      rxml += string.Format("<NAME>{0}</NAME>", ExFunction.xmlFree(this.Name));
       rxml += string.IsNullOrEmpty(this.DataType) ? "<DATATYPE/>" : string.Format("<DATATYPE>{0}</DATATYPE>", this.DataType);
       rxml += !string.IsNullOrEmpty(this.MaxLength) ? string.Format("<MAXLEN>{0}</MAXLEN>", this.MaxLength) : "<MAXLEN/>";
       rxml += !string.IsNullOrEmpty(this.MaxDecimal) ? string.Format("<DECIMALSIZE>{0}</DECIMALSIZE>", this.MaxDecimal) : "<DECIMALSIZE/>";

@@ -173,7 +173,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string result = $"<FIELD>";
-            result += $"<NAME>{Name?.xmlFree()}</NAME>";
+            result += $"<NAME>{Name.xmlFree()}</NAME>";
             result += string.IsNullOrEmpty(DataType) ? $"<DATATYPE/>" : $"<DATATYPE>{DataType}</DATATYPE>";
             result += !string.IsNullOrEmpty(MaxLength) ? $"<MAXLEN>{MaxLength}</MAXLEN>" : "<MAXLEN/>";
             result += !string.IsNullOrEmpty(MaxDecimal) ? $"<DECIMALSIZE>{MaxDecimal}</DECIMALSIZE>" : "<DECIMALSIZE/>";
@@ -334,7 +334,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string result = "";
-            result += $"<PARAMETER><NAME>{Name?.xmlFree()}</NAME>";
+            result += $"<PARAMETER><NAME>{Name.xmlFree()}</NAME>";
             result += $"<COMPLEX>{(IsComplex == true? "true" : "false")}</COMPLEX>";
             result += $"<TABLE>{(IsTable == true ? "true" : "false")}</TABLE>";
             result += !string.IsNullOrEmpty(Default) ? $"<DEFAULT>{Default.xmlFree()}</DEFAULT>" : "<DEFAULT/>";

@@ -151,7 +151,7 @@ namespace Paperwork.Library
         /// <returns></returns>
         public string ToXml()
         {
-            string str = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
+            string str = string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", ExFunction.xmlFree(Name));
 
             str += !string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>";
             // Boolean flags are written as "X" when set, and as an empty element when not set.

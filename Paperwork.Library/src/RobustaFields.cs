@@ -132,7 +132,7 @@ namespace Paperwork.Library
         public string ToXml()
         {
             string str = "<FIELD>";
-            str += string.Format("<FIELDNAME>{0}</FIELDNAME>", Name != null ? ExFunction.xmlFree(Name) : Name);
+            str += string.Format("<FIELDNAME>{0}</FIELDNAME>", ExFunction.xmlFree(Name));
 
             // An empty optional part is still written, as a self-closing element, so the receiver
             // always sees the same set of tags.

@@ -118,7 +118,7 @@ namespace Paperwork.Library
         {
             var xml = new StringBuilder();
 
-            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", Name != null ? ExFunction.xmlFree(Name) : Name));
+            xml.Append(string.Format("<ELEMENT><ELEMENTNAME>{0}</ELEMENTNAME>", ExFunction.xmlFree(Name)));
             xml.Append(!string.IsNullOrEmpty(Structure) ? string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure) : "<STRUCTURE/>");
             xml.Append(IsComplex ? "<COMPLEXTYPE>X</COMPLEXTYPE>" : "<COMPLEXTYPE/>");
             xml.Append(IsTable ? "<TABLETYPE>X</TABLETYPE>" : "<TABLETYPE/>");

@@ -165,7 +165,7 @@ namespace Paperwork.Library
         {
             StringBuilder str = new StringBuilder();
             str.Append("<F>");
-            str.Append(string.Format("<FN>{0}</FN>", Name != null ? ExFunction.xmlFree(Name) : Name));
+            str.Append(string.Format("<FN>{0}</FN>", ExFunction.xmlFree(Name)));
 
             str.Append(string.IsNullOrEmpty(Structure) ? "<STRUCTURE/>" : string.Format("<STRUCTURE>{0}</STRUCTURE>", Structure));
             str.Append(string.IsNullOrEmpty(Target) ? "<TARGET/>" : string.Format("<TARGET>{0}</TARGET>", Target));
