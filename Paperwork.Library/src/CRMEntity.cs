@@ -463,13 +463,13 @@ namespace Paperwork.Library
             }
         }
         /// <summary>
-        /// The output is not wrapped in an element of its own. A null Value throws.
+        /// The output is not wrapped in an element of its own. A null Value gives an empty VALUE.
         /// </summary>
         public string ToXml()
         {
             string result = "";
             result += string.Format("<TARGET>{0}</TARGET>", Target);
-            result += string.Format("<VALUE>{0}</VALUE>", Value.ToString());
+            result += string.Format("<VALUE>{0}</VALUE>", ExFunction.xmlFree(Value?.ToString()));
             return result;
         }
     }

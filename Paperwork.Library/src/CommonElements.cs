@@ -142,8 +142,8 @@ namespace Paperwork.Library
                         else return DateTime.ParseExact(Value, "yyyyMMddHHmmss", null);
                     case "Time":
                         return TimeSpan.ParseExact(Value, "hhmmss", null);
-                    // Only "Int" is converted; a value saved under "int" or "integer" is returned
-                    // as a string.
+                    case "integer":
+                    case "int":
                     case "Int":
                         return Convert.ToInt32(Value);
                     case "P":

@@ -20,7 +20,7 @@ namespace Paperwork.Library
                     return value.ToString();
                 case INDEXDatatypes.DATETIME:
                     // The cast throws InvalidCastException unless value is a boxed DateTime.
-                    return ((DateTime)value).ToString("yyyyMMdd"); ;
+                    return ((DateTime)value).ToString("yyyyMMddHHmmss"); ;
                 case INDEXDatatypes.DATE:
                     return ((DateTime)value).ToString("yyyyMMdd"); ;
                 case INDEXDatatypes.TIME:
@@ -44,7 +44,7 @@ namespace Paperwork.Library
                 case INDEXDatatypes.STRING:
                     return (string.IsNullOrEmpty(Value)) ? string.Empty : Value;
                 case INDEXDatatypes.DATETIME:
-                    return (string.IsNullOrEmpty(Value)) ? (object)null : DateTime.ParseExact(Value, "yyyyMMdd", null);
+                    return (string.IsNullOrEmpty(Value)) ? (object)null : DateTime.ParseExact(Value, Value.Length == 8 ? "yyyyMMdd" : "yyyyMMddHHmmss", null);
                 case INDEXDatatypes.DATE:
                     return (string.IsNullOrEmpty(Value)) ? (object)null : DateTime.ParseExact(Value, "yyyyMMdd", null);
                 case INDEXDatatypes.TIME:

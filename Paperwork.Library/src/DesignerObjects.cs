@@ -426,8 +426,8 @@ namespace Paperwork.Library
 				ret += Environment.NewLine;
 				ret = ret + "      " + serie.ToString() + ",";
 			}
-			// Removes the comma after the last series entry.
-			ret = ret.Substring(0, ret.Length - 1);
+			// Removes the comma after the last series entry, if there is one.
+			ret = ret.TrimEnd(',');
 			ret += Environment.NewLine;
 			ret += "  ]";
 			ret = ret + ',' + Environment.NewLine;

@@ -104,6 +104,8 @@ namespace Paperwork.Library
             return DateTime.ParseExact(this.Value, "yyyyMMddHHmmss", null);
           case "Time":
             return TimeSpan.ParseExact(Value, "hhmmss", null);
+          case "integer":
+          case "int":
           case "Int":
             return Convert.ToInt32(Value);
           case "P":

@@ -74,7 +74,7 @@ namespace Paperwork.Library
                     case "N":
                         return Value.ToString().Trim();
                     case "D":
-                        return DateTime.ParseExact(this.Value, "yyyyMMdd", null);
+                        return this.Value == "00000000" ? null : (object)DateTime.ParseExact(this.Value, "yyyyMMdd", null);
                     case "T":
                         return TimeSpan.ParseExact(this.Value, "hhmmss", null);
                     case "I":
@@ -361,7 +361,7 @@ namespace Paperwork.Library
                     case "N":
                         return tf.Value?.ToString();
                     case "D":
-                        return DateTime.ParseExact(tf.Value, "yyyyMMdd", null);
+                        return tf.Value == "00000000" ? null : (object)DateTime.ParseExact(tf.Value, "yyyyMMdd", null);
                     case "T":
                         return TimeSpan.ParseExact(tf.Value, "hhmmss", null);
                     case "I":

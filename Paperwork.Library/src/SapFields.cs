@@ -101,7 +101,7 @@ namespace Paperwork.Library
                     }
                     else return string.Empty;
                 case "D":
-                    if (!string.IsNullOrEmpty(Value))
+                    if (!string.IsNullOrEmpty(Value) && Value != "00000000")
                         return DateTime.ParseExact(Value, "yyyyMMdd", null);
                     else return null;
                 case "T":

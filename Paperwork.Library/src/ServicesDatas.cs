@@ -139,8 +139,8 @@ namespace Paperwork.Library
         }
 
         /// <summary>
-        /// Maps a type name to the C# cast keyword used in generated code. Unlike CSharpTypes,
-        /// "int32"/"int64" are unknown and return "null".
+        /// Maps a type name to the C# cast keyword used in generated code, for the names CSharpTypes
+        /// knows; unknown names return "null".
         /// </summary>
         public static string getType(string tp)
         {
@@ -154,9 +154,11 @@ namespace Paperwork.Library
                 case "float":
                     return "double";
                 case "int":
+                case "int32":
                 case "integer":
                 case "short":
                     return "int";
+                case "int64":
                 case "long":
                     return "long";
                 case "date":

@@ -22,7 +22,7 @@ namespace Paperwork.Tests
             var ent = new PCrmEntity { Id = Id, LogicalName = "account" };
             ent.setField("name", AttributeType.String, "", "Acme");
             ent.setField("parentaccountid", AttributeType.Lookup, "account", "P-1");
-            ent.setField("name", AttributeType.String, null, "Acme A.Ş.");
+            ent.setField("name", AttributeType.String, null, "Acme & <A.Ş.>");
             ent.setField(new PField { AttributeName = "revenue", AttributeType = AttributeType.Money, Values = new[] { new PFieldValue { Value = 12.5 } } });
             ent.DeleteField("parentaccountid");
 
@@ -34,11 +34,12 @@ namespace Paperwork.Tests
             var doc = new XmlDocument();
             doc.LoadXml("<ENTITY>" + ent.ToXml() + "</ENTITY>");
             Assert.Equal(Id.ToString(), doc.SelectSingleNode("ENTITY/GUID").InnerText);
-            Assert.Equal("Acme A.Ş.", doc.SelectSingleNode("ENTITY/FIELDS/VALUES/VALUE").InnerText);
+            Assert.Equal("Acme & <A.Ş.>", doc.SelectSingleNode("ENTITY/FIELDS/VALUES/VALUE").InnerText);
             Assert.Equal(2, doc.SelectNodes("ENTITY/FIELDS/VALUES").Count);
+            Assert.Equal("<TARGET></TARGET><VALUE></VALUE>", new PFieldValue().ToXml());
 
             var row = ent.getData(Headers("revenue", "name"));
-            Assert.Equal(new object[] { Id.ToString(), 12.5, "Acme A.Ş." }, new[] { row.C0, row.C1, row.C2 });
+            Assert.Equal(new object[] { Id.ToString(), 12.5, "Acme & <A.Ş.>" }, new[] { row.C0, row.C1, row.C2 });
         }
 
         [Fact]

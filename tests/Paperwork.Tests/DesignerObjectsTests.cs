@@ -119,6 +119,7 @@ namespace Paperwork.Tests
             var script = chart.ToString();
             Assert.Contains("opacity:0.5,", script);
             Assert.Contains("opacity:0.25,", script);
+            Assert.Contains("series: [" + Environment.NewLine + "  ]", script);
             Assert.Equal(new DataItem { DataType = "INT" }.ImagePath, new DataItem { DataType = "int" }.ImagePath);
             Assert.Equal(new DataItem { DataType = "STRING" }.ImagePath, new DataItem { DataType = "string" }.ImagePath);
         }

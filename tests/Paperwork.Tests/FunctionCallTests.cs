@@ -115,6 +115,12 @@ namespace Paperwork.Tests
             Assert.Equal(new[] { "IND", "KOD", "ADET" }, table.Headers.OrderBy(h => h.Index).Select(h => h.Name));
             Assert.Equal(20, table.GetTableValue(1, "ADET"));
             Assert.Equal(7, scalar.GetValue());
+            // A DATETIME field keeps its time of day; one given as a date alone still reads.
+            var when = new CustomField { DataType = INDEXDatatypes.DATETIME };
+            when.SetValue(new DateTime(2024, 3, 5, 14, 30, 0));
+            Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), when.GetValue());
+            when.Value = "20240305";
+            Assert.Equal(new DateTime(2024, 3, 5), when.GetValue());
         }
 
         [Fact]
@@ -124,7 +130,8 @@ namespace Paperwork.Tests
             list.Detail.Add(new SapFields { Name = "MATNR", DataType = "C" });
             list.Detail.Add(new SapFields { Name = "MENGE", DataType = "I" });
             list.Detail.Add(new SapFields { Name = "BUDAT", DataType = "D" });
-            foreach (var (matnr, menge, budat) in new[] { (" M-1 ", "5", "20240315"), ("M-2", "12", "20240401") })
+            // SAP sends a date never set as eight zeros; it reads as no date.
+            foreach (var (matnr, menge, budat) in new[] { (" M-1 ", "5", "20240315"), ("M-2", "12", "20240401"), ("M-3", "1", "00000000") })
             {
                 var row = new SapTables();
                 row.Detail.Add(new SapTableFields { Name = "MATNR", DataType = "C", Value = matnr });
@@ -136,10 +143,12 @@ namespace Paperwork.Tests
             var dt = list.DataTable();
             Assert.Equal(new[] { "MATNR", "MENGE", "BUDAT" }, dt.Columns.Select(c => c.ColumnName));
             Assert.Equal(typeof(int), dt.Columns[1].DataType);
-            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(3, dt.Rows.Count);
             Assert.Equal("M-1", dt.Rows[0]["MATNR"]);
             Assert.Equal(12, dt.Rows[1]["MENGE"]);
             Assert.Equal(new DateTime(2024, 4, 1), dt.Rows[1]["BUDAT"]);
+            Assert.Null(dt.Rows[2]["BUDAT"]);
+            Assert.Null(new SapElements { DataType = "D", Value = "00000000" }.GetValue());
             Assert.Equal(new[] { "IND", "MATNR", "MENGE", "BUDAT" }, list.Headers.Select(h => h.Name));
             Assert.Equal(12, list.Data[1].C2);
         }
@@ -165,6 +174,20 @@ namespace Paperwork.Tests
             Call(row, "SetValue", "TARIH", when);
             Assert.Equal("20240303140509", cell.Value);
             Assert.Equal(when, Call(row, "GetValue", "TARIH"));
+        }
+
+        // SetValue takes "int" and "integer" as well as "Int"; each reads back as a number.
+        [Theory]
+        [InlineData("Common", "int")]
+        [InlineData("Common", "integer")]
+        [InlineData("Logo", "int")]
+        [InlineData("Logo", "integer")]
+        public void IntegerSpellingsReadBackAsNumbers(string family, string code)
+        {
+            var element = New(family + "Elements");
+            Set(element, "DataType", code);
+            Call(element, "SetValue", 42);
+            Assert.Equal(42, Call(element, "GetValue"));
         }
 
         // The tables store a DateTime as yyyyMMddHHmmss, which the fields' GetValue must read for

@@ -78,6 +78,8 @@ namespace Paperwork.Tests
         public void LongMapsToLongCast()
         {
             Assert.Equal("long", ListInfo.getType("LONG"));
+            Assert.Equal("int", ListInfo.getType("Int32"));
+            Assert.Equal("long", ListInfo.getType("int64"));
             var map = new ListInfo { isInput = true, Key = "NO", Value = "No", ValueType = "long" };
             Assert.Equal("SubData.Set(\"No\",(long)ConvertData(getAttribute(\"NO\"),\"Int64\"));", map.Mapping);
         }
